@@ -1,0 +1,381 @@
+using UnityEngine;
+using UnityEngine.UI;	//required for the label texts
+
+
+/// <summary>
+/// Static helper that sets up the animation picker for one creature. Each loader replaces
+/// animation_name and number_of_clips, sets the playback speed and starting clip on
+/// A_Game_Loop.persistant, writes the button labels and hides the unused buttons of the 44
+/// (btn_anim_0 to btn_anim_43).
+/// </summary>
+public class ModelCard : object {
+
+
+    //ModelCard.load_button_names_and_animations_of_... should be executed to load animation controls
+    public const int model_js_bear = 10;
+    public const int model_hippo = model_js_bear + 1;
+    public const int model_rhino = model_js_bear + 2;
+    public const int model_triceratops = model_js_bear + 3;
+    public const int model_trex = model_js_bear + 4;
+    public const int model_raptor = model_js_bear + 5;
+    public const int model_cu_corgi = model_js_bear + 6;
+    public const int model_cu_husky = model_js_bear + 7;
+    public const int model_cu_white = model_js_bear + 8;
+    public const int model_cu_shiba = model_js_bear + 9;
+    public const int model_puppyset_bulldog = model_js_bear + 10;
+    public const int model_puppyset_shihtzu = model_js_bear + 11;
+    public const int model_puppyset_cocker = model_js_bear + 12;
+    public const int model_puppyset_malamute = model_js_bear + 13;
+    public const int model_animset_arabian = model_js_bear + 14;
+    public const int model_animset_thoroughbred = model_js_bear + 15;
+    public const int model_animset_clydesdale = model_js_bear + 16;
+    public const int model_mountain_dragon = model_js_bear + 17;
+    public const int model_female_lefthand = model_js_bear + 18;
+    public const int model_female_righthand = model_js_bear + 19;
+    public const int model_male_lefthand = model_js_bear + 20;
+    public const int model_male_righthand = model_js_bear + 21;
+
+	
+	
+	/// <summary>
+	/// Clip names by button index; the length always equals number_of_clips after a loader runs. It
+	/// is null until the first loader is called.
+	/// </summary>
+	public static string[] animation_name;
+	/// <summary>
+	/// Count of usable clips. Button N is shown only for N &lt; number_of_clips.
+	/// </summary>
+	public static int number_of_clips;
+    /// <summary>
+    /// Hint text for the viewer. This is a separate member from the float
+    /// A_Game_Loop.persistant.animation_frame that the loaders set.
+    /// </summary>
+    public const string animation_frame = "\nTap and Slide Left or Right.";
+
+    public static void	load_button_names_and_animations_of_trex (){
+		// The model constants double as clip indices here: model_puppyset_malamute is 10 + 13 =
+		// 23, so this creature has 23 clips at indices 0 to 22, and the buttons from 23 upward are
+		// hidden below.
+		animation_name = new string[(int)ModelCard.model_puppyset_malamute];	
+		number_of_clips = (int)ModelCard.model_puppyset_malamute;
+		// Playback speed for this creature; each loader sets its own value (0.031 here, 0.0001 for
+		// the dogs and elephant, 0.5 for the lion).
+		A_Game_Loop.persistant.animation_frame = 0.031f;
+		// Always start at clip 0, so the first entry must be a clip that suits the model's resting
+		// pose.
+		A_Game_Loop.persistant.animation_current_clip = 0;
+
+        // Each line pairs a clip name, which must match the animator's clip exactly, with the
+        // label of the button at the same index. The label text may differ from the clip name, as
+        // "Idle" is shown as "Stand".
+        animation_name[0] = "Idle";										GameObject.Find("lbl_anim_0").GetComponent<Text>().text = "Stand";																								
+        animation_name[1] = "Walk";										GameObject.Find("lbl_anim_1").GetComponent<Text>().text = "Walk";	
+        animation_name[2] = "Run";										GameObject.Find("lbl_anim_2").GetComponent<Text>().text = "Run";
+        animation_name[3] = "IdleRoar";									GameObject.Find("lbl_anim_3").GetComponent<Text>().text = "Roar";
+        animation_name[4] = "LongRoar";									GameObject.Find("lbl_anim_4").GetComponent<Text>().text = "Long Roar";
+        animation_name[5] = "AttackA";									GameObject.Find("lbl_anim_5").GetComponent<Text>().text = "Attack 1";
+        animation_name[6] = "AttackB";									GameObject.Find("lbl_anim_6").GetComponent<Text>().text = "Attack 2";
+        animation_name[7] = "Eat";										GameObject.Find("lbl_anim_7").GetComponent<Text>().text = "Eat";
+        animation_name[8] = "WalkArchL";								GameObject.Find("lbl_anim_8").GetComponent<Text>().text = "Walk Left";
+        animation_name[9] = "WalkArchR";								GameObject.Find("lbl_anim_9").GetComponent<Text>().text = "Walk Right";
+        // From index 10 onward the slots are addressed through the model constants, so
+        // model_js_bear (10) is clip 10 and button "lbl_anim_10". Changing any constant's value
+        // would shift these clips and labels with it.
+        animation_name[(int)ModelCard.model_js_bear] = "RunArchL";		GameObject.Find("lbl_anim_"+ModelCard.model_js_bear).GetComponent<Text>().text = "Run Left";
+        animation_name[(int)ModelCard.model_hippo] = "RunArchR";		GameObject.Find("lbl_anim_"+ModelCard.model_hippo).GetComponent<Text>().text = "Run Right";
+        animation_name[(int)ModelCard.model_rhino] = "Turn90L";			GameObject.Find("lbl_anim_"+ModelCard.model_rhino).GetComponent<Text>().text = "Turn Left";
+        animation_name[(int)ModelCard.model_triceratops] = "Turn90R";	GameObject.Find("lbl_anim_"+ModelCard.model_triceratops).GetComponent<Text>().text = "Turn Right";
+        animation_name[(int)ModelCard.model_trex] = "180L";				GameObject.Find("lbl_anim_"+ModelCard.model_trex).GetComponent<Text>().text = "Turn Left 2";
+        animation_name[(int)ModelCard.model_raptor] = "180R";			GameObject.Find("lbl_anim_"+ModelCard.model_raptor).GetComponent<Text>().text = "Turn Right 2";
+        animation_name[(int)ModelCard.model_cu_corgi] = "LookLeft";		GameObject.Find("lbl_anim_"+ModelCard.model_cu_corgi).GetComponent<Text>().text = "Look Left";
+        animation_name[(int)ModelCard.model_cu_husky] = "LookRight";	GameObject.Find("lbl_anim_"+ModelCard.model_cu_husky).GetComponent<Text>().text = "Look Right";
+        animation_name[(int)ModelCard.model_cu_white] = "LookUp";		GameObject.Find("lbl_anim_"+ModelCard.model_cu_white).GetComponent<Text>().text = "Look Up";
+        animation_name[(int)ModelCard.model_cu_shiba] = "LookDown";		GameObject.Find("lbl_anim_"+ModelCard.model_cu_shiba).GetComponent<Text>().text = "Look Down";
+        animation_name[(int)ModelCard.model_puppyset_bulldog] = "HitA";	GameObject.Find("lbl_anim_"+ModelCard.model_puppyset_bulldog).GetComponent<Text>().text = "Get Hit A";
+        animation_name[(int)ModelCard.model_puppyset_shihtzu] = "HitB";	GameObject.Find("lbl_anim_"+ModelCard.model_puppyset_shihtzu).GetComponent<Text>().text = "Get Hit B";
+        animation_name[(int)ModelCard.model_puppyset_cocker] = "DeathA";GameObject.Find("lbl_anim_"+ModelCard.model_puppyset_cocker).GetComponent<Text>().text = "Death";
+					// Buttons are hidden from number_of_clips (23) through 43, the last button, so
+					// no visible button points past the end of animation_name.
+					GameObject.Find("btn_anim_"+ModelCard.model_puppyset_malamute).SetActive(false);
+					GameObject.Find("btn_anim_"+ModelCard.model_animset_arabian).SetActive(false);
+					GameObject.Find("btn_anim_"+ModelCard.model_animset_thoroughbred).SetActive(false);
+					GameObject.Find("btn_anim_"+ModelCard.model_animset_clydesdale).SetActive(false);
+					GameObject.Find("btn_anim_"+ModelCard.model_mountain_dragon).SetActive(false);
+					GameObject.Find("btn_anim_"+ModelCard.model_female_lefthand).SetActive(false);
+					GameObject.Find("btn_anim_"+ModelCard.model_female_righthand).SetActive(false);
+					GameObject.Find("btn_anim_"+ModelCard.model_male_lefthand).SetActive(false);
+					GameObject.Find("btn_anim_"+ModelCard.model_male_righthand).SetActive(false);
+					GameObject.Find("btn_anim_32").SetActive(false);
+					GameObject.Find("btn_anim_33").SetActive(false);
+					GameObject.Find("btn_anim_34").SetActive(false);
+					GameObject.Find("btn_anim_35").SetActive(false);
+					GameObject.Find("btn_anim_36").SetActive(false);
+					GameObject.Find("btn_anim_37").SetActive(false);
+					GameObject.Find("btn_anim_38").SetActive(false);
+					GameObject.Find("btn_anim_39").SetActive(false);
+					GameObject.Find("btn_anim_40").SetActive(false);
+					GameObject.Find("btn_anim_41").SetActive(false);
+					GameObject.Find("btn_anim_42").SetActive(false);
+					GameObject.Find("btn_anim_43").SetActive(false);
+		return;
+	}
+
+
+    /// <summary>
+    /// Puppy set: 9 clips at indices 0 to 8, so buttons 9 to 43 are hidden.
+    /// </summary>
+    public static void  load_button_names_and_animations_of_puppy_set() {
+		animation_name = new string[9];
+		number_of_clips = 9;
+		// Reset here because the previous creature's speed stays in persistant otherwise.
+		A_Game_Loop.persistant.animation_frame = 0.0001f;
+		A_Game_Loop.persistant.animation_current_clip = 0;
+
+        animation_name[0] = "Idle"; 			GameObject.Find("lbl_anim_0").GetComponent<Text>().text = "Stay";
+        animation_name[1] = "Walk";				GameObject.Find("lbl_anim_1").GetComponent<Text>().text = "Walk";
+        animation_name[2] = "Run";				GameObject.Find("lbl_anim_2").GetComponent<Text>().text = "Run";
+        animation_name[3] = "Jump";				GameObject.Find("lbl_anim_3").GetComponent<Text>().text = "Jump";
+        animation_name[4] = "Play";				GameObject.Find("lbl_anim_4").GetComponent<Text>().text = "Play";
+        animation_name[5] = "Sit";				GameObject.Find("lbl_anim_5").GetComponent<Text>().text = "Sit";
+        animation_name[6] = "Barking";			GameObject.Find("lbl_anim_6").GetComponent<Text>().text = "Barking";
+        animation_name[7] = "Eat";				GameObject.Find("lbl_anim_7").GetComponent<Text>().text = "Eat";
+        animation_name[8] = "Sleep";			GameObject.Find("lbl_anim_8").GetComponent<Text>().text = "Sleep";
+					// The hidden range must start exactly at number_of_clips (9); starting higher
+					// would leave a button with no clip behind it.
+					GameObject.Find("btn_anim_9").SetActive(false);
+					GameObject.Find("btn_anim_10").SetActive(false);
+					GameObject.Find("btn_anim_11").SetActive(false);
+					GameObject.Find("btn_anim_12").SetActive(false);
+					GameObject.Find("btn_anim_13").SetActive(false);
+					GameObject.Find("btn_anim_14").SetActive(false);
+					GameObject.Find("btn_anim_15").SetActive(false);
+					GameObject.Find("btn_anim_16").SetActive(false);
+					GameObject.Find("btn_anim_17").SetActive(false);
+					GameObject.Find("btn_anim_18").SetActive(false);
+					GameObject.Find("btn_anim_19").SetActive(false);
+					GameObject.Find("btn_anim_20").SetActive(false);
+					GameObject.Find("btn_anim_21").SetActive(false);
+					GameObject.Find("btn_anim_22").SetActive(false);
+					GameObject.Find("btn_anim_23").SetActive(false);
+					GameObject.Find("btn_anim_24").SetActive(false);
+					GameObject.Find("btn_anim_25").SetActive(false);
+					GameObject.Find("btn_anim_26").SetActive(false);
+					GameObject.Find("btn_anim_27").SetActive(false);
+					GameObject.Find("btn_anim_28").SetActive(false);
+					GameObject.Find("btn_anim_29").SetActive(false);
+					GameObject.Find("btn_anim_30").SetActive(false);
+					GameObject.Find("btn_anim_31").SetActive(false);
+					GameObject.Find("btn_anim_32").SetActive(false);
+					GameObject.Find("btn_anim_33").SetActive(false);
+					GameObject.Find("btn_anim_34").SetActive(false);
+					GameObject.Find("btn_anim_35").SetActive(false);
+					GameObject.Find("btn_anim_36").SetActive(false);
+					GameObject.Find("btn_anim_37").SetActive(false);
+					GameObject.Find("btn_anim_38").SetActive(false);
+					GameObject.Find("btn_anim_39").SetActive(false);
+					GameObject.Find("btn_anim_40").SetActive(false);
+					GameObject.Find("btn_anim_41").SetActive(false);
+					GameObject.Find("btn_anim_42").SetActive(false);
+					GameObject.Find("btn_anim_43").SetActive(false);
+		return;
+	}
+
+
+    /// <summary>
+    /// model_raptor is 10 + 5 = 15, so this creature has 15 clips at indices 0 to 14, ending with
+    /// model_trex (14).
+    /// </summary>
+    public static void  load_button_names_and_animations_of_cu_puppy() {
+		animation_name = new string[(int)ModelCard.model_raptor];
+		number_of_clips = (int)ModelCard.model_raptor;
+		A_Game_Loop.persistant.animation_frame = 0.0001f;
+		A_Game_Loop.persistant.animation_current_clip = 0;
+					
+
+        animation_name[0] = "A_idle";   GameObject.Find("lbl_anim_0").GetComponent<Text>().text = "Stay";
+        animation_name[1] = "A_walk";	GameObject.Find("lbl_anim_1").GetComponent<Text>().text = "Walk";
+        animation_name[2] = "A_run";    GameObject.Find("lbl_anim_2").GetComponent<Text>().text = "Run";
+        animation_name[3] = "A_jump";   GameObject.Find("lbl_anim_3").GetComponent<Text>().text = "Jump";
+        animation_name[4] = "A_cry";    GameObject.Find("lbl_anim_4").GetComponent<Text>().text = "Bark";
+        animation_name[5] = "A_play";   GameObject.Find("lbl_anim_5").GetComponent<Text>().text = "Jump Catch";
+        // Labels follow the order the buttons appear in, not the clip names. "AtoB" is labeled
+        // "Sit" and "B_idle" is labeled "Sitting Down".
+        animation_name[6] = "B_sit_high"; GameObject.Find("lbl_anim_6").GetComponent<Text>().text = "Standing Up";
+        animation_name[7] = "AtoB";		GameObject.Find("lbl_anim_7").GetComponent<Text>().text = "Sit";
+        animation_name[8] = "B_idle";	GameObject.Find("lbl_anim_8").GetComponent<Text>().text = "Sitting Down";
+        animation_name[9] = "B_cry";	GameObject.Find("lbl_anim_9").GetComponent<Text>().text = "Sitting Bark";
+        // Index model_js_bear is 10; the constants from here to model_trex give indices 10 to 14.
+        animation_name[(int)ModelCard.model_js_bear] = "B_paw";GameObject.Find("lbl_anim_" + ModelCard.model_js_bear).GetComponent<Text>().text = "Paw Swipe";
+        animation_name[(int)ModelCard.model_hippo] = "A_eat";  GameObject.Find("lbl_anim_" + ModelCard.model_hippo).GetComponent<Text>().text = "Eat";
+        animation_name[(int)ModelCard.model_rhino] = "C_idle"; GameObject.Find("lbl_anim_" + ModelCard.model_rhino).GetComponent<Text>().text = "Lay Down";
+        animation_name[(int)ModelCard.model_triceratops] = "CtoSleep"; GameObject.Find("lbl_anim_" + ModelCard.model_triceratops).GetComponent<Text>().text = "Go to Sleep";
+        animation_name[(int)ModelCard.model_trex] ="C_sleep";  GameObject.Find("lbl_anim_" + ModelCard.model_trex).GetComponent<Text>().text = "Sleep";
+					// Hiding starts at model_raptor (15), the same value used for number_of_clips,
+					// and runs through button 43.
+					GameObject.Find("btn_anim_"+ModelCard.model_raptor).SetActive(false);
+					GameObject.Find("btn_anim_"+ModelCard.model_cu_corgi).SetActive(false);
+					GameObject.Find("btn_anim_"+ModelCard.model_cu_husky).SetActive(false);
+					GameObject.Find("btn_anim_"+ModelCard.model_cu_white).SetActive(false);
+					GameObject.Find("btn_anim_"+ModelCard.model_cu_shiba).SetActive(false);
+					GameObject.Find("btn_anim_"+ModelCard.model_puppyset_bulldog).SetActive(false);
+					GameObject.Find("btn_anim_"+ModelCard.model_puppyset_shihtzu).SetActive(false);
+					GameObject.Find("btn_anim_"+ModelCard.model_puppyset_cocker).SetActive(false);
+					GameObject.Find("btn_anim_"+ModelCard.model_puppyset_malamute).SetActive(false);
+					GameObject.Find("btn_anim_"+ModelCard.model_animset_arabian).SetActive(false);
+					GameObject.Find("btn_anim_"+ModelCard.model_animset_thoroughbred).SetActive(false);
+					GameObject.Find("btn_anim_"+ModelCard.model_animset_clydesdale).SetActive(false);
+					GameObject.Find("btn_anim_"+ModelCard.model_mountain_dragon).SetActive(false);
+					GameObject.Find("btn_anim_"+ModelCard.model_female_lefthand).SetActive(false);
+					GameObject.Find("btn_anim_"+ModelCard.model_female_righthand).SetActive(false);
+					GameObject.Find("btn_anim_"+ModelCard.model_male_lefthand).SetActive(false);
+					GameObject.Find("btn_anim_"+ModelCard.model_male_righthand).SetActive(false);
+					GameObject.Find("btn_anim_32").SetActive(false);
+					GameObject.Find("btn_anim_33").SetActive(false);
+					GameObject.Find("btn_anim_34").SetActive(false);
+					GameObject.Find("btn_anim_35").SetActive(false);
+					GameObject.Find("btn_anim_36").SetActive(false);
+					GameObject.Find("btn_anim_37").SetActive(false);
+					GameObject.Find("btn_anim_38").SetActive(false);
+					GameObject.Find("btn_anim_39").SetActive(false);
+					GameObject.Find("btn_anim_40").SetActive(false);
+					GameObject.Find("btn_anim_41").SetActive(false);
+					GameObject.Find("btn_anim_42").SetActive(false);
+					GameObject.Find("btn_anim_43").SetActive(false);
+		return;
+	}
+
+
+    /// <summary>
+    /// model_animset_thoroughbred is 10 + 15 = 25, so this creature has 25 clips at indices 0 to
+    /// 24.
+    /// </summary>
+    public static void  load_button_names_and_animations_of_african_elephant() {
+		animation_name = new string[(int)ModelCard.model_animset_thoroughbred]; 	
+		number_of_clips = (int)ModelCard.model_animset_thoroughbred;
+		A_Game_Loop.persistant.animation_frame = 0.0001f;
+		A_Game_Loop.persistant.animation_current_clip = 0;
+					
+        // These clip names are stored exactly as written, including their leading characters. They
+        // are looked up as given, so they must match the animator's clip names character for
+        // character.
+        animation_name[0] = "// loop Idle";		GameObject.Find("lbl_anim_0").GetComponent<Text>().text = "Enjoy Life";
+        animation_name[1] = "// loop Walk";		GameObject.Find("lbl_anim_1").GetComponent<Text>().text = "Walk";
+        animation_name[2] = "// loop Run";		GameObject.Find("lbl_anim_2").GetComponent<Text>().text = "Run";
+        animation_name[3] = "// Turn Left";		GameObject.Find("lbl_anim_3").GetComponent<Text>().text = "Turn Left";
+        animation_name[4] = "// Turn Right";	GameObject.Find("lbl_anim_4").GetComponent<Text>().text = "Turn Right";
+        animation_name[5] = "// loop Strafe Left";GameObject.Find("lbl_anim_5").GetComponent<Text>().text = "Strafe Left";
+        animation_name[6] = "// loop Strafe Right";GameObject.Find("lbl_anim_6").GetComponent<Text>().text = "Strafe Right";
+        animation_name[7] = "// loop Swimming";	GameObject.Find("lbl_anim_7").GetComponent<Text>().text = "Swim";
+        animation_name[8] = "// loop Dousing with water";GameObject.Find("lbl_anim_8").GetComponent<Text>().text = "Dousing with Water";
+        animation_name[9] = "// Start Idle";		GameObject.Find("lbl_anim_9").GetComponent<Text>().text = "Raise Trunk";
+        animation_name[(int)ModelCard.model_js_bear] = "// loop Idle Trumpet";		GameObject.Find("lbl_anim_"+ModelCard.model_js_bear).GetComponent<Text>().text = "Sound Trumpet";
+        animation_name[(int)ModelCard.model_hippo] = "// loop Eating";			GameObject.Find("lbl_anim_"+ModelCard.model_hippo).GetComponent<Text>().text = "Eat";
+        animation_name[(int)ModelCard.model_rhino] = "// Lie Down";				GameObject.Find("lbl_anim_"+ModelCard.model_rhino).GetComponent<Text>().text = "Lay Down";
+        animation_name[(int)ModelCard.model_triceratops] = "// loop Rest";				GameObject.Find("lbl_anim_"+ModelCard.model_triceratops).GetComponent<Text>().text = "Rest";
+        animation_name[(int)ModelCard.model_trex] = "// loop Sleep";			GameObject.Find("lbl_anim_"+ModelCard.model_trex).GetComponent<Text>().text = "Sleep";
+        animation_name[(int)ModelCard.model_raptor] = "// Wake UP";				GameObject.Find("lbl_anim_"+ModelCard.model_raptor).GetComponent<Text>().text = "Wake Up";
+        animation_name[(int)ModelCard.model_cu_corgi] = "// loop Attack";				GameObject.Find("lbl_anim_"+ModelCard.model_cu_corgi).GetComponent<Text>().text = "Attack";
+        animation_name[(int)ModelCard.model_cu_husky] = "// loop Attack Back";				GameObject.Find("lbl_anim_"+ModelCard.model_cu_husky).GetComponent<Text>().text = "Attack Back";
+        animation_name[(int)ModelCard.model_cu_white] = "// loop Attack Left Side Leg";		GameObject.Find("lbl_anim_"+ModelCard.model_cu_white).GetComponent<Text>().text = "Attack Left";
+        animation_name[(int)ModelCard.model_cu_shiba] = "// loop Fight";		GameObject.Find("lbl_anim_"+ModelCard.model_cu_shiba).GetComponent<Text>().text = "Fight 1";
+        animation_name[(int)ModelCard.model_puppyset_bulldog] = "// loop Fight Idle";		GameObject.Find("lbl_anim_"+ModelCard.model_puppyset_bulldog).GetComponent<Text>().text = "Fight 2";
+        animation_name[(int)ModelCard.model_puppyset_shihtzu] = "// loop Fight Idle01";		GameObject.Find("lbl_anim_"+ModelCard.model_puppyset_shihtzu).GetComponent<Text>().text = "Fight 3";
+        animation_name[(int)ModelCard.model_puppyset_cocker] = "// loop Run Attack";		GameObject.Find("lbl_anim_"+ModelCard.model_puppyset_cocker).GetComponent<Text>().text = "Run Attack";
+        // model_puppyset_malamute (23) and model_animset_arabian (24) fill the last two slots;
+        // index 25 would be out of range.
+        animation_name[(int)ModelCard.model_puppyset_malamute] = "// Death 01";		GameObject.Find("lbl_anim_"+ModelCard.model_puppyset_malamute).GetComponent<Text>().text = "Death 1";
+		animation_name[(int)ModelCard.model_animset_arabian] = "// Death";			GameObject.Find("lbl_anim_"+ModelCard.model_animset_arabian).GetComponent<Text>().text = "Death 2";
+					// Hiding starts at model_animset_thoroughbred (25), equal to number_of_clips.
+					GameObject.Find("btn_anim_"+ModelCard.model_animset_thoroughbred).SetActive(false);
+					GameObject.Find("btn_anim_"+ModelCard.model_animset_clydesdale).SetActive(false);
+					GameObject.Find("btn_anim_"+ModelCard.model_mountain_dragon).SetActive(false);
+					GameObject.Find("btn_anim_"+ModelCard.model_female_lefthand).SetActive(false);
+					GameObject.Find("btn_anim_"+ModelCard.model_female_righthand).SetActive(false);
+					GameObject.Find("btn_anim_"+ModelCard.model_male_lefthand).SetActive(false);
+					GameObject.Find("btn_anim_"+ModelCard.model_male_righthand).SetActive(false);
+					GameObject.Find("btn_anim_32").SetActive(false);
+					GameObject.Find("btn_anim_33").SetActive(false);
+					GameObject.Find("btn_anim_34").SetActive(false);
+					GameObject.Find("btn_anim_35").SetActive(false);
+					GameObject.Find("btn_anim_36").SetActive(false);
+					GameObject.Find("btn_anim_37").SetActive(false);
+					GameObject.Find("btn_anim_38").SetActive(false);
+					GameObject.Find("btn_anim_39").SetActive(false);
+					GameObject.Find("btn_anim_40").SetActive(false);
+					GameObject.Find("btn_anim_41").SetActive(false);
+					GameObject.Find("btn_anim_42").SetActive(false);
+					GameObject.Find("btn_anim_43").SetActive(false);
+		return;
+	}
+
+
+    /// <summary>
+    /// The male lion uses 33 clips, indices 0 to 32. The literal 33 must stay equal to the array
+    /// length and to the first hidden button.
+    /// </summary>
+    public static void  load_button_names_and_animations_of_lanleno_malelion() {
+		animation_name = new string[33]; 	
+					number_of_clips = 33;
+		// 0.5 is much larger than the other creatures' speeds. It is set per creature, so changing
+		// it affects only this one.
+		A_Game_Loop.persistant.animation_frame = 0.5f;
+		A_Game_Loop.persistant.animation_current_clip = 0;
+					
+        animation_name[0] = "Walk";				GameObject.Find("lbl_anim_0").GetComponent<Text>().text = "Walking";
+        animation_name[1] = "Walk Turn Left";	GameObject.Find("lbl_anim_1").GetComponent<Text>().text = "Walking Left";
+        animation_name[2] = "Walk Turn Right";	GameObject.Find("lbl_anim_2").GetComponent<Text>().text = "Walking Right";
+        animation_name[3] = "Runing Fast";		GameObject.Find("lbl_anim_3").GetComponent<Text>().text = "Running";
+        animation_name[4] = "Run Turn Left";	GameObject.Find("lbl_anim_4").GetComponent<Text>().text = "Running Left";
+        animation_name[5] = "Run Turn Right";	GameObject.Find("lbl_anim_5").GetComponent<Text>().text = "Running Right";
+        animation_name[6] = "Creeping";			GameObject.Find("lbl_anim_6").GetComponent<Text>().text = "Sneaking";
+        animation_name[7] = "Jumping";			GameObject.Find("lbl_anim_7").GetComponent<Text>().text = "Jumping";
+        animation_name[8] = "Jump UP";			GameObject.Find("lbl_anim_8").GetComponent<Text>().text = "Jump Up";
+        animation_name[9] = "Jump Down";		GameObject.Find("lbl_anim_9").GetComponent<Text>().text = "Jump Down";
+        animation_name[(int)ModelCard.model_js_bear] = "Strafe Left";			GameObject.Find("lbl_anim_"+ModelCard.model_js_bear).GetComponent<Text>().text = "Strafe Left";
+        animation_name[(int)ModelCard.model_hippo] = "Strafe Right";			GameObject.Find("lbl_anim_"+ModelCard.model_hippo).GetComponent<Text>().text = "Strafe Right";
+        animation_name[(int)ModelCard.model_rhino] = "Turn Left";			GameObject.Find("lbl_anim_"+ModelCard.model_rhino).GetComponent<Text>().text = "Turn Left";
+        animation_name[(int)ModelCard.model_triceratops] = "Turn Right";			GameObject.Find("lbl_anim_"+ModelCard.model_triceratops).GetComponent<Text>().text = "Turn Right";
+        animation_name[(int)ModelCard.model_trex] = "Swimming";			GameObject.Find("lbl_anim_"+ModelCard.model_trex).GetComponent<Text>().text = "Swimming";
+        // Several labels do not describe their clip: "Hit Back" is shown as "Roaring 1" and
+        // "Trapping" as "Roaring 3". Renaming either side keeps the index pairing, so the button
+        // still plays the same clip.
+        animation_name[(int)ModelCard.model_raptor] = "Hit Back";			GameObject.Find("lbl_anim_"+ModelCard.model_raptor).GetComponent<Text>().text = "Roaring 1";
+        animation_name[(int)ModelCard.model_cu_corgi] = "Fight Idle";			GameObject.Find("lbl_anim_"+ModelCard.model_cu_corgi).GetComponent<Text>().text = "Roaring 2";
+        animation_name[(int)ModelCard.model_cu_husky] = "Trapping";			GameObject.Find("lbl_anim_"+ModelCard.model_cu_husky).GetComponent<Text>().text = "Roaring 3";
+        animation_name[(int)ModelCard.model_cu_white] = "Attack Jaw";			GameObject.Find("lbl_anim_"+ModelCard.model_cu_white).GetComponent<Text>().text = "Bite";
+        animation_name[(int)ModelCard.model_cu_shiba] = "Seating Attack Paw";			GameObject.Find("lbl_anim_"+ModelCard.model_cu_shiba).GetComponent<Text>().text = "Seated Attack";
+        animation_name[(int)ModelCard.model_puppyset_bulldog] = "Attack Right Paw";			GameObject.Find("lbl_anim_"+ModelCard.model_puppyset_bulldog).GetComponent<Text>().text = "Swipe";
+        animation_name[(int)ModelCard.model_puppyset_shihtzu] = "Hit Front";			GameObject.Find("lbl_anim_"+ModelCard.model_puppyset_shihtzu).GetComponent<Text>().text = "Ready";
+        animation_name[(int)ModelCard.model_puppyset_cocker] = "Agresive Eating";			GameObject.Find("lbl_anim_"+ModelCard.model_puppyset_cocker).GetComponent<Text>().text = "Catch and Eat";
+        animation_name[(int)ModelCard.model_puppyset_malamute] = "Idle Seating";			GameObject.Find("lbl_anim_"+ModelCard.model_puppyset_malamute).GetComponent<Text>().text = "Sitting";
+        animation_name[(int)ModelCard.model_animset_arabian] = "Start Rest";			GameObject.Find("lbl_anim_"+ModelCard.model_animset_arabian).GetComponent<Text>().text = "Start Rest";
+        // The constants run out at model_male_righthand (31), so index 32 below is written as a
+        // literal.
+        animation_name[(int)ModelCard.model_animset_thoroughbred] = "Rest";			GameObject.Find("lbl_anim_"+ModelCard.model_animset_thoroughbred).GetComponent<Text>().text = "Rest";
+        animation_name[(int)ModelCard.model_animset_clydesdale] = "Go To Sleep From Rest";			GameObject.Find("lbl_anim_"+ModelCard.model_animset_clydesdale).GetComponent<Text>().text = "Go to Sleep";
+        animation_name[(int)ModelCard.model_mountain_dragon] = "Sleeping";			GameObject.Find("lbl_anim_"+ModelCard.model_mountain_dragon).GetComponent<Text>().text = "Sleep";
+        animation_name[(int)ModelCard.model_female_lefthand] = "Start Eating";			GameObject.Find("lbl_anim_"+ModelCard.model_female_lefthand).GetComponent<Text>().text = "Start Eating";
+        animation_name[(int)ModelCard.model_female_righthand] = "Eating";			GameObject.Find("lbl_anim_"+ModelCard.model_female_righthand).GetComponent<Text>().text = "Eating";
+        animation_name[(int)ModelCard.model_male_lefthand] = "Drinking";			GameObject.Find("lbl_anim_"+ModelCard.model_male_lefthand).GetComponent<Text>().text = "Drinking";
+        animation_name[(int)ModelCard.model_male_righthand] = "Lying Eating";			GameObject.Find("lbl_anim_"+ModelCard.model_male_righthand).GetComponent<Text>().text = "Lying Eating";
+        // Index 32 is the last clip. Its button stays visible because hiding starts at 33.
+        animation_name[32] = "Death 01";		GameObject.Find("lbl_anim_32").GetComponent<Text>().text = "Death";
+					// Buttons 33 to 43 are hidden. Adding a clip means writing index 33 here and
+					// raising the count and array length to 34, or the button would point past the
+					// end of animation_name.
+					GameObject.Find("btn_anim_33").SetActive(false);
+					GameObject.Find("btn_anim_34").SetActive(false);
+					GameObject.Find("btn_anim_35").SetActive(false);
+					GameObject.Find("btn_anim_36").SetActive(false);
+					GameObject.Find("btn_anim_37").SetActive(false);
+					GameObject.Find("btn_anim_38").SetActive(false);
+					GameObject.Find("btn_anim_39").SetActive(false);
+					GameObject.Find("btn_anim_40").SetActive(false);
+					GameObject.Find("btn_anim_41").SetActive(false);
+					GameObject.Find("btn_anim_42").SetActive(false);
+					GameObject.Find("btn_anim_43").SetActive(false);
+		return;
+	}
+
+
+}
