@@ -8,49 +8,10 @@ using UnityEngine.UI;	//required for the label texts
 /// A_Game_Loop.persistant, writes the button labels and hides the unused buttons of the 44
 /// (btn_anim_0 to btn_anim_43).
 /// </summary>
-public class ModelCard : object {
+public partial class ModelCard {
 
 
     //ModelCard.load_button_names_and_animations_of_... should be executed to load animation controls
-    public const int model_js_bear = 10;
-    public const int model_hippo = model_js_bear + 1;
-    public const int model_rhino = model_js_bear + 2;
-    public const int model_triceratops = model_js_bear + 3;
-    public const int model_trex = model_js_bear + 4;
-    public const int model_raptor = model_js_bear + 5;
-    public const int model_cu_corgi = model_js_bear + 6;
-    public const int model_cu_husky = model_js_bear + 7;
-    public const int model_cu_white = model_js_bear + 8;
-    public const int model_cu_shiba = model_js_bear + 9;
-    public const int model_puppyset_bulldog = model_js_bear + 10;
-    public const int model_puppyset_shihtzu = model_js_bear + 11;
-    public const int model_puppyset_cocker = model_js_bear + 12;
-    public const int model_puppyset_malamute = model_js_bear + 13;
-    public const int model_animset_arabian = model_js_bear + 14;
-    public const int model_animset_thoroughbred = model_js_bear + 15;
-    public const int model_animset_clydesdale = model_js_bear + 16;
-    public const int model_mountain_dragon = model_js_bear + 17;
-    public const int model_female_lefthand = model_js_bear + 18;
-    public const int model_female_righthand = model_js_bear + 19;
-    public const int model_male_lefthand = model_js_bear + 20;
-    public const int model_male_righthand = model_js_bear + 21;
-
-	
-	
-	/// <summary>
-	/// Clip names by button index; the length always equals number_of_clips after a loader runs. It
-	/// is null until the first loader is called.
-	/// </summary>
-	public static string[] animation_name;
-	/// <summary>
-	/// Count of usable clips. Button N is shown only for N &lt; number_of_clips.
-	/// </summary>
-	public static int number_of_clips;
-    /// <summary>
-    /// Hint text for the viewer. This is a separate member from the float
-    /// A_Game_Loop.persistant.animation_frame that the loaders set.
-    /// </summary>
-    public const string animation_frame = "\nTap and Slide Left or Right.";
 
     public static void	load_button_names_and_animations_of_trex (){
 		// The model constants double as clip indices here: model_puppyset_malamute is 10 + 13 =

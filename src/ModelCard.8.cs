@@ -6,58 +6,8 @@ using System.Xml.Serialization;
 /// and sets Game.current.model.number_of_bones, so only one model's tables are live at a time, and
 /// any caller holding an older array reference keeps the previous model's data.
 /// </summary>
-public class ModelCard {
+public partial class ModelCard {
 
-    // appointed alias
-	public const int model_js_bear = 10;
-    /// <summary>
-    /// These values are used in the male lion setup as plain array indices. Renumbering any of them
-    /// shifts which slot of the lion's tables gets written, and any value of 30 or more throws
-    /// IndexOutOfRangeException there.
-    /// </summary>
-    public const int model_hippo = 11;
-    public const int model_rhino = 12;
-    public const int model_triceratops = 13;
-    public const int model_trex = 14;
-    public const int model_raptor = 15;
-    public const int model_cu_corgi = 16;
-    public const int model_cu_husky = 17;
-    public const int model_cu_white = 18;
-    public const int model_cu_shiba = 19;
-    public const int model_puppyset_bulldog = 20;
-    public const int model_puppyset_shihtzu = 21;
-    public const int model_puppyset_cocker = 22;
-    public const int model_puppyset_malamute = 23;
-    public const int model_animset_arabian = 24;
-    public const int model_animset_thoroughbred = 25;
-    public const int model_animset_clydesdale = 26;
-    public const int model_mountain_dragon = 27;
-    public const int model_female_lefthand = 28;
-    public const int model_female_righthand = 29;
-    public const int model_male_lefthand = 30;
-    public const int model_male_righthand = 31;
-
-    /// <summary>
-    /// The arrays below run in parallel: entry i in each one describes the same body part. They
-    /// must all have length number_of_bones, and every index below that length must be filled, or
-    /// other entries would stay null or 0.
-    /// </summary>
-    public static string [] body_colliders;
-	public static string [] body_bones;
-	public static string [] body_part_name;
-	/// <summary>
-	/// Holds an axis number per part. In the shown tables the values are 0, 1 or 2.
-	/// </summary>
-	public static int [] body_part_adjusting_axis;
-    public static int[] body_part_default_rotation_axis;
-
-
-    /// <summary>
-    /// Index into the arrays above of the bone placed at the avatar's default position. It must be
-    /// below number_of_bones for the current model.
-    /// </summary>
-    public static int body_origin_index;
-	
 	/// <summary>
 	/// Fills the tables for the 47-bone eagle. The bone count, the five array sizes and the highest
 	/// index written, 46, must all change together, or the arrays fall short (exception) or end
