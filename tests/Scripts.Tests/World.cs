@@ -52,6 +52,24 @@ public abstract class World : IDisposable
 	/// <summary>Runs code of the test's own (a purchase the store would complete, say) in one frame.</summary>
 	protected static void frame (Action input) { Engine.frame (Commands.frame_length, input); }
 
+	/// <summary>Writes a JPEG of that size under the save folder, as the app's thumbnails are.</summary>
+	protected void write_jpeg (string relative_path, int width, int height)
+	{
+		string path = Path.Combine (data_path, relative_path);
+		Directory.CreateDirectory (Path.GetDirectoryName (path));
+		using FileStream file = File.Create (path);
+		new StbImageWriteSharp.ImageWriter ().WriteJpg (new byte[width * height * 3], width, height, StbImageWriteSharp.ColorComponents.RedGreenBlue, file, 90);
+	}
+
+	/// <summary>Saves a game as the app does, to the saved list and to the file.</summary>
+	protected static Game save_game (string name, int model, string time_stamp = null)
+	{
+		Game.current = new Game { users_game_name = name, save_time_stamp = time_stamp ?? name, model = new Character (model), cam = new CameraInfo (),
+			light_0 = new SaveLight (), light_1 = new SaveLight (), light_2 = new SaveLight (), light_3 = new SaveLight () };
+		SaveLoad.Save ();
+		return Game.current;
+	}
+
 	protected static GameObject find (string name) { return GameObject.Find (name); }
 
 	protected static T get<T> (string name) { return GameObject.Find (name).GetComponent<T> (); }
