@@ -23,6 +23,7 @@ public class ModelSelect : MonoBehaviour {
 	public void SetNewModel(int nModelType)
 	{
 		nSelectedModel = nModelType;
+		A_Game_Loop.persistant.selected_model_id = nModelType;
 	}
 	
 	public void StartNewScene()

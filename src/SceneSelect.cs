@@ -167,7 +167,7 @@ public class SceneSelect : MonoBehaviour {
 
 	public void DestroySceneViews(){
 		//delete the other scenes already on canvas already
-		for (int i = 0; i < GameObject.Find ("pnl_saved_scenes").transform.childCount; i++) {
+		for (int i = 0; i < GameObject.Find ("rect_saved_content_size").transform.childCount; i++) {
 			GameObject do_scene = GameObject.Find ("btn_saved_scene_" + i);
 			Destroy (do_scene);
 
