@@ -144,15 +144,13 @@ public partial class ModelCard
 	}
 
 	/// <summary>
-	/// Names four clips and hides buttons 4 to 43. number_of_clips is 4, so only the first four
-	/// entries of animation_name are filled, and any code that reads names up to number_of_clips
-	/// reads only those.
+	/// Names four clips and hides buttons 4 to 43. animation_name holds the four clips, as long as
+	/// number_of_clips.
 	/// </summary>
 	public static void load_button_names_and_animations_of_techarts_tiger( ){
 
 		animation_name = new string[ 4 ];
 		number_of_clips = 4;
-		animation_name = new string[ 33 ];
 
 		A_Game_Loop.persistant.animation_frame = 0.5f;
 		A_Game_Loop.persistant.animation_current_clip = 0;
