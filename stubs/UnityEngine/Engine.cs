@@ -141,12 +141,8 @@ namespace UnityEngine
 
 	public enum RuntimePlatform
 	{
-		OSXEditor = 0,
 		OSXPlayer = 1,
-		WindowsPlayer = 2,
-		WindowsEditor = 7,
 		IPhonePlayer = 8,
-		Android = 11,
 		LinuxPlayer = 13,
 	}
 
@@ -219,7 +215,6 @@ namespace UnityEngine.SceneManagement
 	public struct Scene
 	{
 		public int buildIndex { get; internal set; }
-		public string name { get { return buildIndex >= 0 ? Engine.build_scenes [buildIndex] : null; } }
 	}
 
 	public static class SceneManager

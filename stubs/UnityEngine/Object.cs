@@ -39,19 +39,10 @@ namespace UnityEngine
 			}
 		}
 
+		/// <summary>Copies an object with its children and components.</summary>
 		public static Object Instantiate (Object original)
 		{
-			if (original is GameObject go) return go.copy (null);
-			if (original is Component c) {
-				int index = c.gameObject.components.IndexOf (c);
-				return c.gameObject.copy (null).components [index];
-			}
-			throw new ArgumentException ("Instantiate: cannot copy " + original);
-		}
-
-		public static T Instantiate<T> (T original) where T : Object
-		{
-			return (T)Instantiate ((Object)original);
+			return ((GameObject)original).copy (null);
 		}
 
 		public static void DontDestroyOnLoad (Object target)
@@ -64,8 +55,6 @@ namespace UnityEngine
 		{
 			return Engine.objects.Where (o => o.activeInHierarchy).SelectMany (o => o.components).OfType<T> ().ToArray ();
 		}
-
-		public override string ToString () { return name; }
 	}
 
 	public class GameObject : Object
@@ -157,6 +146,7 @@ namespace UnityEngine
 			c.gameObject = this;
 			components.Add (c);
 			if (c is MonoBehaviour mb) {
+				mb.started = false;
 				Engine.send (mb, "Awake");
 				Engine.pending_start.Add (mb);
 			}

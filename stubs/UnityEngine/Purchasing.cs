@@ -8,11 +8,11 @@ using System.Linq;
 
 namespace UnityEngine.Purchasing
 {
-	public enum ProductType { Consumable, NonConsumable, Subscription }
+	public enum ProductType { NonConsumable, Subscription }
 
-	public enum InitializationFailureReason { PurchasingUnavailable, NoProductsAvailable, AppNotKnown }
+	public enum InitializationFailureReason { PurchasingUnavailable }
 
-	public enum PurchaseFailureReason { PurchasingUnavailable, ExistingPurchasePending, ProductUnavailable, SignatureInvalid, UserCancelled, PaymentDeclined, DuplicateTransaction, Unknown }
+	public enum PurchaseFailureReason { PurchasingUnavailable }
 
 	public enum PurchaseProcessingResult { Complete, Pending }
 
@@ -20,13 +20,11 @@ namespace UnityEngine.Purchasing
 	{
 		public string id { get; }
 		public string storeSpecificId { get; }
-		public ProductType type { get; }
 
-		public ProductDefinition (string id, string storeSpecificId, ProductType type)
+		public ProductDefinition (string id, string storeSpecificId)
 		{
 			this.id = id;
 			this.storeSpecificId = storeSpecificId;
-			this.type = type;
 		}
 	}
 
@@ -124,7 +122,7 @@ namespace UnityEngine.Purchasing
 		/// <summary>The store-specific ids only rename a product in a store; this stand-in keeps the general one.</summary>
 		public ConfigurationBuilder AddProduct (string id, ProductType type, IDs storeIDs)
 		{
-			products.Add (new Product (new ProductDefinition (id, id, type), true));
+			products.Add (new Product (new ProductDefinition (id, id), true));
 			return this;
 		}
 	}

@@ -24,7 +24,7 @@ public class PurchaseTests : World
 	public void a_completed_gold_purchase_sets_its_flag_saves_it_and_shows_the_star ()
 	{
 		start ();
-		Product gold = new Product (new ProductDefinition (Purchaser.IN_APP_PURCHASE_GOLD, Purchaser.IN_APP_PURCHASE_GOLD, ProductType.NonConsumable), true);
+		Product gold = new Product (new ProductDefinition (Purchaser.IN_APP_PURCHASE_GOLD, Purchaser.IN_APP_PURCHASE_GOLD), true);
 		PurchaseProcessingResult result = PurchaseProcessingResult.Pending;
 		frame (() => result = get<Purchaser> ("pnl_purchase_menu").ProcessPurchase (new PurchaseEventArgs (gold)));
 
