@@ -29,14 +29,11 @@ namespace UnityEngine
 
 		public override int GetHashCode () { return base.GetHashCode (); }
 
+		/// <summary>Removes an object with its children; it leaves its parent at the end of the frame.</summary>
 		public static void Destroy (Object obj)
 		{
 			if (obj == null) return;
-			if (obj is GameObject go) {
-				go.destroy ();
-			} else if (obj is Component c) {
-				c.gameObject.components.Remove (c);
-			}
+			((GameObject)obj).destroy ();
 		}
 
 		/// <summary>Copies an object with its children and components.</summary>
@@ -47,8 +44,7 @@ namespace UnityEngine
 
 		public static void DontDestroyOnLoad (Object target)
 		{
-			GameObject go = target is Component c ? c.gameObject : target as GameObject;
-			go.root.kept = true;
+			((GameObject)target).root.kept = true;
 		}
 
 		public static T[] FindObjectsOfType<T> () where T : Object
