@@ -94,7 +94,6 @@ namespace UnityEngine
 			objects.AddRange (kept);
 			held_names.Clear ();
 			foreach (GameObject o in kept) held_names.Add (o.name);
-			pending_start.RemoveAll (mb => mb.gameObject.destroyed);
 			List<MonoBehaviour> kept_scripts = behaviours ();
 			active_scene = index;
 			compose_scene?.Invoke (index);
