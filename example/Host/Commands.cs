@@ -83,7 +83,13 @@ public static class Commands
 		ParameterInfo[] parameters = method.GetParameters ();
 		object[] values = new object[args.Length];
 		for (int i = 0; i < args.Length; i++) {
-			values [i] = Convert.ChangeType (args [i], parameters [i].ParameterType, CultureInfo.InvariantCulture);
+			if (parameters [i].ParameterType == typeof (Color)) {
+				// A colour control hands its Color; on the command line it is written r,g,b,a.
+				float[] rgba = args [i].Split (',').Select (n => float.Parse (n, CultureInfo.InvariantCulture)).ToArray ();
+				values [i] = new Color (rgba [0], rgba [1], rgba [2], rgba [3]);
+			} else {
+				values [i] = Convert.ChangeType (args [i], parameters [i].ParameterType, CultureInfo.InvariantCulture);
+			}
 		}
 		return method.Invoke (target, BindingFlags.DoNotWrapExceptions, null, values, null);
 	}

@@ -126,6 +126,20 @@ public class GameLoopTests : World
 		Assert.Equal (0.2f + 3f / 32, find ("light_0_sprite").transform.localScale.x, 4);
 		Assert.Equal (0.7f + 3f / 8 * 0.3f, find ("light_0_button").transform.localScale.x, 4);
 
+		tap ("light_0 LightControl set_color 1,0.5,0,1", "light_source LightSourceControl update_color 0,0,1,1");
+		Color orange = new Color (1f, 0.5f, 0f, 1f), blue = new Color (0f, 0f, 1f, 1f);
+		Assert.Equal (orange, light.color);
+		Assert.Equal (orange, get<SpriteRenderer> ("light_0_sprite").color);
+		Assert.Equal (orange, get<MeshRenderer> ("light_0_cylinder").material.color);
+		Color button = get<Image> ("light_0_button").color;
+		Assert.Equal ((1f, 0.5f, 0f), (button.r, button.g, button.b));
+		Assert.Equal (0.7f + 3f / 8 * 0.3f, button.a, 4);
+		Assert.Equal (blue, get<Light> ("light_source").color);
+		Assert.Equal (blue, get<SpriteRenderer> ("light_source_direction").color);
+		button = get<Image> ("light_source_button").color;
+		Assert.Equal ((0f, 0f, 1f), (button.r, button.g, button.b));
+		Assert.Equal (0.7f + 1f / 8 * 0.3f, button.a, 4);
+
 		tap ("light_0 LightControl light_intensity 100");
 		Assert.Equal (0f, light.intensity);
 		Assert.Equal (new Color (0.5f, 0.5f, 0.5f, 1), get<SpriteRenderer> ("light_0_sprite").color);
