@@ -218,9 +218,7 @@ public partial class ModelCard{
         body_part_default_rotation_axis[0]=2;
         body_part_name[1]="Lower Back";
         body_colliders[1]="Bip001 SpineCollider";
-        // Parts 0 and 1 both reference the bone "Bip001 Pelvis". They have different colliders, so
-        // any code that looks up a part by its bone name will find part 0 first.
-        body_bones[1]="Bip001 Pelvis";
+        body_bones[1]="Bip001 Spine";
         body_part_adjusting_axis[1]=0;
         body_part_default_rotation_axis[1]=2;
         body_part_name[2]="Mid Back";

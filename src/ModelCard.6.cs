@@ -403,25 +403,25 @@ public partial class ModelCard {
         body_part_adjusting_axis[33] = 0;
         body_part_default_rotation_axis[33] = 1;
 
-        body_part_name [34] = "Left Thigh";
+        body_part_name [34] = "Right Thigh";
         body_colliders [34] = "rightLeg2_LoResUpperLegCollider";
         body_bones [34] = "rightLeg2_LoResUpperLeg";
         body_part_adjusting_axis[34] = 0;
         body_part_default_rotation_axis[34] = 1;
 
-        body_part_name [35] = "Left Knee";
+        body_part_name [35] = "Right Knee";
         body_colliders [35] = "rightLeg2_LoResLowerLegCollider";
         body_bones [35] = "rightLeg2_LoResLowerLeg";
         body_part_adjusting_axis[35] = 0;
         body_part_default_rotation_axis[35] = 1;
 
-        body_part_name [36] = "Left Ankle";
+        body_part_name [36] = "Right Ankle";
         body_colliders [36] = "rightLeg2_LoResFootCollider";
         body_bones [36] = "rightLeg2_LoResFoot";
         body_part_adjusting_axis[36] = 0;
         body_part_default_rotation_axis[36] = 1;
 
-        body_part_name [37] = "Left Toes";
+        body_part_name [37] = "Right Toes";
         body_colliders [37] = "rightLeg2_LoResToeCollider";
         body_bones [37] = "rightLeg2_LoResToe";
         body_part_adjusting_axis[37] = 0;

@@ -239,9 +239,9 @@ public partial class ModelCard {
 		body_bones = new string[model_female_lefthand];
 		body_part_adjusting_axis = new int[model_female_lefthand];
 		body_part_default_rotation_axis = new int[model_female_lefthand];
-		// The origin index differs from the tiger rig's. Code that uses body_origin_index reads
-		// whichever value the last setup method wrote.
-		body_origin_index = 3; // Pelvis is #0, then #1 "Spine1" (Back), #2 "Spine2" (Shoulder Girdle).
+		// As in the tiger rig, the origin is the last spine part. Code that uses body_origin_index
+		// reads whichever value the last setup method wrote.
+		body_origin_index = 2; // Pelvis is #0, then #1 "Spine1" (Back), #2 "Spine2" (Shoulder Girdle).
 
 		body_part_name [0] = "Pelvis";
 		// Most horse bone names have a space after "Horsi_", but the ear and jaw names do not.

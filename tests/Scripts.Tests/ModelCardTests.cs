@@ -28,8 +28,21 @@ public class ModelCardTests : World
 			});
 			Assert.True (ModelCard.body_part_adjusting_axis.Length == bones, table.Name);
 			Assert.True (ModelCard.body_part_default_rotation_axis.Length == bones, table.Name);
+			Assert.True (ModelCard.body_bones.Distinct ().Count () == bones, table.Name + " drives a bone twice");
 			Assert.InRange (ModelCard.body_origin_index, 0, bones - 1);
 		}
+	}
+
+	[Fact]
+	public void the_elephant_names_its_right_hind_leg_and_the_horse_poses_from_its_last_spine_part ()
+	{
+		Game.current = new Game { model = new Character (0) };
+		ModelCard.set_body_part_names_and_order_of_african_elephant ();
+		string[] right_hind_leg = Enumerable.Range (0, 41).Where (i => ModelCard.body_bones [i].StartsWith ("rightLeg2")).Select (i => ModelCard.body_part_name [i]).ToArray ();
+		Assert.Equal (new[] { "Right Thigh", "Right Knee", "Right Ankle", "Right Toes" }, right_hind_leg);
+
+		ModelCard.set_body_part_names_and_order_of_horse ();
+		Assert.Equal ("Horsi_ Spine2", ModelCard.body_bones [ModelCard.body_origin_index]);
 	}
 
 	[Fact]
