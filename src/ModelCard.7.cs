@@ -239,8 +239,8 @@ public partial class ModelCard {
 		body_bones = new string[model_female_lefthand];
 		body_part_adjusting_axis = new int[model_female_lefthand];
 		body_part_default_rotation_axis = new int[model_female_lefthand];
-		// As in the tiger rig, the origin is the last spine part. Code that uses body_origin_index
-		// reads whichever value the last setup method wrote.
+		// The origin is part 2, as in the tiger rig. Code that uses body_origin_index reads
+		// whichever value the last setup method wrote.
 		body_origin_index = 2; // Pelvis is #0, then #1 "Spine1" (Back), #2 "Spine2" (Shoulder Girdle).
 
 		body_part_name [0] = "Pelvis";
