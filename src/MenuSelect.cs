@@ -223,6 +223,12 @@ public class MenuSelect : MonoBehaviour
                 bytes = File.ReadAllBytes(Application.persistentDataPath + "/Thumbnails/Load_Recent_Thumb.jpg");
                 Debug.Log(Application.persistentDataPath + "/Thumbnails/Load_Recent_Thumb.jpg");
 
+                // The thumbnail made on the last visit to the main menu is freed first.
+                if (texture != null)
+                {
+                    Destroy(sprite);
+                    Destroy(texture);
+                }
                 // The starting size is replaced by LoadImage, which resizes the texture to the
                 // JPEG's dimensions.
                 texture = new Texture2D(200, 100);

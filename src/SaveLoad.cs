@@ -42,16 +42,22 @@ public static class SaveLoad{
 
 			BinaryFormatter bf = new BinaryFormatter();
 			FileStream file = File.Open(Application.persistentDataPath + "/savedGames5.gd", FileMode.Open);
-			savedGames = (List<Game>) bf.Deserialize(file);
-			file.Close();
+			try {
+				savedGames = (List<Game>) bf.Deserialize(file);
+			} finally {
+				file.Close();
+			}
 		}
 
 		if(File.Exists(Application.persistentDataPath + "/recentGame.gd")) {
 
 			BinaryFormatter bf = new BinaryFormatter();
 			FileStream file = File.Open(Application.persistentDataPath + "/recentGame.gd", FileMode.Open);
-			recentGame = (Game) bf.Deserialize(file);
-			file.Close();
+			try {
+				recentGame = (Game) bf.Deserialize(file);
+			} finally {
+				file.Close();
+			}
 		}
 
 	}

@@ -29,11 +29,13 @@ namespace UnityEngine
 
 		public override int GetHashCode () { return base.GetHashCode (); }
 
-		/// <summary>Removes an object with its children; it leaves its parent at the end of the frame.</summary>
+		/// <summary>
+		/// Removes an object with its children; it leaves its parent at the end of the frame. A texture or
+		/// sprite holds no native memory here: nothing is left to free.
+		/// </summary>
 		public static void Destroy (Object obj)
 		{
-			if (obj == null) return;
-			((GameObject)obj).destroy ();
+			if (obj is GameObject game_object && obj != null) game_object.destroy ();
 		}
 
 		/// <summary>Copies an object with its children and components.</summary>
