@@ -35,7 +35,7 @@ namespace UnityEngine
 		/// </summary>
 		public static void Destroy (Object obj)
 		{
-			if (obj is GameObject game_object && obj != null) game_object.destroy ();
+			if (obj is GameObject game_object && !game_object.destroyed) game_object.destroy ();
 		}
 
 		/// <summary>Copies an object with its children and components.</summary>

@@ -38,7 +38,7 @@ public class ModelCardTests : World
 	{
 		Game.current = new Game { model = new Character (0) };
 		ModelCard.set_body_part_names_and_order_of_african_elephant ();
-		string[] right_hind_leg = Enumerable.Range (0, 41).Where (i => ModelCard.body_bones [i].StartsWith ("rightLeg2")).Select (i => ModelCard.body_part_name [i]).ToArray ();
+		string[] right_hind_leg = Enumerable.Range (0, ModelCard.body_bones.Length).Where (i => ModelCard.body_bones [i].StartsWith ("rightLeg2")).Select (i => ModelCard.body_part_name [i]).ToArray ();
 		Assert.Equal (new[] { "Right Thigh", "Right Knee", "Right Ankle", "Right Toes" }, right_hind_leg);
 
 		ModelCard.set_body_part_names_and_order_of_horse ();
