@@ -33,13 +33,19 @@ public class SceneSelect : MonoBehaviour {
 	public void Convert2Sprite( string gameName, string spriteboard){
 		if(File.Exists(Application.persistentDataPath + "/Thumbnails/"+gameName+".jpg")){
 			bytes = File.ReadAllBytes(Application.persistentDataPath + "/Thumbnails/"+gameName+".jpg");
+			Image board = GameObject.Find(spriteboard).GetComponent<Image>();
+			//a delete renumbers the list and makes each later thumbnail again: free the one made before, not the image's own sprite
+			if(board.overrideSprite != board.sprite){
+				Destroy(board.overrideSprite.texture);
+				Destroy(board.overrideSprite);
+			}
 			texture = new Texture2D(2, 2); //semi-random size
 			texture.filterMode = FilterMode.Trilinear;
 			texture.LoadImage(bytes);
 			sprite = Sprite.Create(texture, new Rect(0, 0, texture.width, texture.height), new Vector2(0.5f, 0.5f), 1f);
 			sprite.name = "sprite_"+gameName;
 
-			GameObject.Find(spriteboard).GetComponent<Image>().overrideSprite = sprite;
+			board.overrideSprite = sprite;
 		}
 
 	}

@@ -48,6 +48,7 @@ namespace UnityEngine.UI
 
 	public class Image : Graphic
 	{
+		public Sprite sprite { get; set; }
 		public Sprite overrideSprite { get; set; }
 	}
 
