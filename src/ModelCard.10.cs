@@ -6,14 +6,14 @@ public partial class ModelCard
     /// <summary>
     /// Fills the hippo's clip table and button labels in one pass. Entry i of animation_name is the
     /// clip the button labelled lbl_anim_i plays, so each clip name and its label must stay in the
-    /// same block. Seventeen clips are written (indices 0 to 16), so model_cu_husky must be at
-    /// least 17 or the later writes throw IndexOutOfRangeException.
+    /// same block. Seventeen clips are written (indices 0 to 16), so the count must be at least 17
+    /// or the later writes throw IndexOutOfRangeException.
     /// </summary>
     public static void load_button_names_and_animations_of_hippo()
     {
-        // number_of_clips and the array length come from the same constant, so any loop bounded by
-        // number_of_clips stays inside animation_name.
-        number_of_clips = ModelCard.model_cu_husky;
+        // The array length is taken from number_of_clips, so any loop bounded by number_of_clips
+        // stays inside animation_name.
+        number_of_clips = 17;
 
         // A fresh array replaces the previous model's table. Slots past the written ones stay null
         // rather than keeping the previous model's clip names.
@@ -111,12 +111,11 @@ public partial class ModelCard
     }
 
     /// <summary>
-    /// Same pattern as the hippo, with fifteen clips (indices 0 to 14), so model_raptor must be at
-    /// least 15.
+    /// Same pattern as the hippo, with fifteen clips (indices 0 to 14).
     /// </summary>
     public static void load_button_names_and_animations_of_rhinoceros()
     {
-        number_of_clips = ModelCard.model_raptor;
+        number_of_clips = 15;
 
         ModelCard.animation_name = new string[number_of_clips];
 
@@ -192,14 +191,14 @@ public partial class ModelCard
 
 
     /// <summary>
-    /// Fourteen clips (indices 0 to 13), so model_trex must be at least 14. Its order matches the
-    /// male hands, so the button index selects the same pose for both models.
+    /// Fourteen clips (indices 0 to 13). Its order matches the male hands, so the button index
+    /// selects the same pose for both models.
     /// </summary>
     public static void load_button_names_and_animations_of_female_hands()
     {
 
 
-        number_of_clips = ModelCard.model_trex;
+        number_of_clips = 14;
 
         ModelCard.animation_name = new string[number_of_clips];
 
@@ -275,7 +274,7 @@ public partial class ModelCard
     /// </summary>
     public static void load_button_names_and_animations_of_male_hands()
     {
-        number_of_clips = ModelCard.model_trex;
+        number_of_clips = 14;
 
         ModelCard.animation_name = new string[number_of_clips];
 
@@ -346,14 +345,13 @@ public partial class ModelCard
     }
 
     /// <summary>
-    /// Eighteen clips (indices 0 to 17), so model_cu_white must be at least 18. Here the array is
-    /// sized before number_of_clips is set, but both read the same constant, so the order does not
-    /// matter.
+    /// Eighteen clips (indices 0 to 17). Here the array is sized before number_of_clips is set,
+    /// with the same number.
     /// </summary>
     public static void load_button_names_and_animations_of_bear()
     {
-        ModelCard.animation_name = new string[ModelCard.model_cu_white];
-        number_of_clips = ModelCard.model_cu_white;
+        ModelCard.animation_name = new string[18];
+        number_of_clips = 18;
         
         A_Game_Loop.persistant.animation_frame = 31.0f / 1000.0f;
         
@@ -438,13 +436,13 @@ public partial class ModelCard
     }
 
     /// <summary>
-    /// Twenty-five clips (indices 0 to 24), so model_animset_thoroughbred must be at least 25. This
-    /// is the longest list here, and it needs lbl_anim_0 through lbl_anim_24 to be active.
+    /// Twenty-five clips (indices 0 to 24). This is the longest list here, and it needs lbl_anim_0
+    /// through lbl_anim_24 to be active.
     /// </summary>
     public static void load_button_names_and_animations_of_mountain_dragon()
     {
-        ModelCard.animation_name = new string[ModelCard.model_animset_thoroughbred];
-        number_of_clips = ModelCard.model_animset_thoroughbred;
+        ModelCard.animation_name = new string[25];
+        number_of_clips = 25;
         
         A_Game_Loop.persistant.animation_frame = 31.0f / 1000.0f;
         
@@ -563,14 +561,14 @@ public partial class ModelCard
     /// </summary>
     public static void load_button_names_and_animations_of_triceratops()
     {
-        ModelCard.animation_name = new string[ModelCard.model_cu_husky];
-        number_of_clips = ModelCard.model_cu_husky;
+        ModelCard.animation_name = new string[17];
+        number_of_clips = 17;
 
         A_Game_Loop.persistant.animation_frame = 31.0f / 1000.0f;
 
         A_Game_Loop.persistant.animation_current_clip = 0;
 
-        // Seventeen clips (indices 0 to 16), so model_cu_husky must be at least 17.
+        // Seventeen clips (indices 0 to 16).
         ModelCard.animation_name[0] = "idle";
         GameObject.Find("lbl_anim_0").GetComponent<Text>().text = "Stand";
 
@@ -601,44 +599,40 @@ public partial class ModelCard
         ModelCard.animation_name[9] = "ChargeHitFall";
         GameObject.Find("lbl_anim_9").GetComponent<Text>().text = "Charge Hit 1";
 
-        // The array index comes from model_js_bear while the label name is fixed at lbl_anim_10.
-        // The clip and its button stay paired only while that constant equals 10. The same holds
-        // for each following line and the number in its label name.
-        ModelCard.animation_name[ModelCard.model_js_bear] = "ChargeStunned";
+        ModelCard.animation_name[10] = "ChargeStunned";
         GameObject.Find("lbl_anim_10").GetComponent<Text>().text = "Charge Hit 2";
 
-        ModelCard.animation_name[ModelCard.model_hippo] = "idleBothered";
+        ModelCard.animation_name[11] = "idleBothered";
         GameObject.Find("lbl_anim_11").GetComponent<Text>().text = "Look Around";
 
-        ModelCard.animation_name[ModelCard.model_rhino] = "idleHeadShake";
+        ModelCard.animation_name[12] = "idleHeadShake";
         GameObject.Find("lbl_anim_12").GetComponent<Text>().text = "Head Shake";
 
-        ModelCard.animation_name[ModelCard.model_triceratops] = "ChargeAbort";
+        ModelCard.animation_name[13] = "ChargeAbort";
         GameObject.Find("lbl_anim_13").GetComponent<Text>().text = "Stop Charge";
 
-        ModelCard.animation_name[ModelCard.model_trex] = "StrafeLeft";
+        ModelCard.animation_name[14] = "StrafeLeft";
         GameObject.Find("lbl_anim_14").GetComponent<Text>().text = "Strafe Left";
 
-        ModelCard.animation_name[ModelCard.model_raptor] = "StrafeRight";
+        ModelCard.animation_name[15] = "StrafeRight";
         GameObject.Find("lbl_anim_15").GetComponent<Text>().text = "Strafe Right";
 
-        // The last slot written is model_cu_corgi, paired with lbl_anim_16.
-        ModelCard.animation_name[ModelCard.model_cu_corgi] = "DieToRagdoll";
+        // The last slot written is 16, paired with lbl_anim_16.
+        ModelCard.animation_name[16] = "DieToRagdoll";
         GameObject.Find("lbl_anim_16").GetComponent<Text>().text = "Stumble";
 
-        // Hiding starts at model_cu_husky, the same value that sized the array. So every slot past
-        // the written clips has its button hidden only if that constant equals 17. If it were
-        // larger, visible buttons would point at null slots.
-        disable_the_rest_of_buttons_starting_with(ModelCard.model_cu_husky);
+        // Hiding starts at 17, the same value that sized the array, so no visible button points
+        // past the written clips.
+        disable_the_rest_of_buttons_starting_with(17);
     }
 
     /// <summary>
-    /// Fourteen clips (indices 0 to 13), so model_trex must be at least 14.
+    /// Fourteen clips (indices 0 to 13).
     /// </summary>
     public static void load_button_names_and_animations_of_raptor()
     {
-        ModelCard.animation_name = new string[ModelCard.model_trex];
-        number_of_clips = ModelCard.model_trex;
+        ModelCard.animation_name = new string[14];
+        number_of_clips = 14;
 
         A_Game_Loop.persistant.animation_frame = 31.0f / 1000.0f;
 
@@ -674,19 +668,16 @@ public partial class ModelCard
         ModelCard.animation_name[9] = "attack 5";
         GameObject.Find("lbl_anim_9").GetComponent<Text>().text = "Attack 5";
 
-        // The slot index comes from a model constant while the label is fixed at lbl_anim_10. The
-        // pairing holds only while the constant matches the label's number. The lines up to index
-        // 13 follow the same rule.
-        ModelCard.animation_name[ModelCard.model_js_bear] = "idle";
+        ModelCard.animation_name[10] = "idle";
         GameObject.Find("lbl_anim_10").GetComponent<Text>().text = "Idle";
 
-        ModelCard.animation_name[ModelCard.model_hippo] = "hit 1";
+        ModelCard.animation_name[11] = "hit 1";
         GameObject.Find("lbl_anim_11").GetComponent<Text>().text = "Hit 1";
 
-        ModelCard.animation_name[ModelCard.model_rhino] = "hit 2";
+        ModelCard.animation_name[12] = "hit 2";
         GameObject.Find("lbl_anim_12").GetComponent<Text>().text = "Hit 2";
 
-        ModelCard.animation_name[ModelCard.model_triceratops] = "death";
+        ModelCard.animation_name[13] = "death";
         GameObject.Find("lbl_anim_13").GetComponent<Text>().text = "Death";
 
         // Buttons are hidden one by one instead of through

@@ -14,11 +14,10 @@ public partial class ModelCard {
     //ModelCard.load_button_names_and_animations_of_... should be executed to load animation controls
 
     public static void	load_button_names_and_animations_of_trex (){
-		// The model constants double as clip indices here: model_puppyset_malamute is 10 + 13 =
-		// 23, so this creature has 23 clips at indices 0 to 22, and the buttons from 23 upward are
+		// This creature has 23 clips at indices 0 to 22, and the buttons from 23 upward are
 		// hidden below.
-		animation_name = new string[(int)ModelCard.model_puppyset_malamute];	
-		number_of_clips = (int)ModelCard.model_puppyset_malamute;
+		animation_name = new string[23];	
+		number_of_clips = 23;
 		// Playback speed for this creature; each loader sets its own value (0.031 here, 0.0001 for
 		// the dogs and elephant, 0.5 for the lion).
 		A_Game_Loop.persistant.animation_frame = 0.031f;
@@ -39,33 +38,30 @@ public partial class ModelCard {
         animation_name[7] = "Eat";										GameObject.Find("lbl_anim_7").GetComponent<Text>().text = "Eat";
         animation_name[8] = "WalkArchL";								GameObject.Find("lbl_anim_8").GetComponent<Text>().text = "Walk Left";
         animation_name[9] = "WalkArchR";								GameObject.Find("lbl_anim_9").GetComponent<Text>().text = "Walk Right";
-        // From index 10 onward the slots are addressed through the model constants, so
-        // model_js_bear (10) is clip 10 and button "lbl_anim_10". Changing any constant's value
-        // would shift these clips and labels with it.
-        animation_name[(int)ModelCard.model_js_bear] = "RunArchL";		GameObject.Find("lbl_anim_"+ModelCard.model_js_bear).GetComponent<Text>().text = "Run Left";
-        animation_name[(int)ModelCard.model_hippo] = "RunArchR";		GameObject.Find("lbl_anim_"+ModelCard.model_hippo).GetComponent<Text>().text = "Run Right";
-        animation_name[(int)ModelCard.model_rhino] = "Turn90L";			GameObject.Find("lbl_anim_"+ModelCard.model_rhino).GetComponent<Text>().text = "Turn Left";
-        animation_name[(int)ModelCard.model_triceratops] = "Turn90R";	GameObject.Find("lbl_anim_"+ModelCard.model_triceratops).GetComponent<Text>().text = "Turn Right";
-        animation_name[(int)ModelCard.model_trex] = "180L";				GameObject.Find("lbl_anim_"+ModelCard.model_trex).GetComponent<Text>().text = "Turn Left 2";
-        animation_name[(int)ModelCard.model_raptor] = "180R";			GameObject.Find("lbl_anim_"+ModelCard.model_raptor).GetComponent<Text>().text = "Turn Right 2";
-        animation_name[(int)ModelCard.model_cu_corgi] = "LookLeft";		GameObject.Find("lbl_anim_"+ModelCard.model_cu_corgi).GetComponent<Text>().text = "Look Left";
-        animation_name[(int)ModelCard.model_cu_husky] = "LookRight";	GameObject.Find("lbl_anim_"+ModelCard.model_cu_husky).GetComponent<Text>().text = "Look Right";
-        animation_name[(int)ModelCard.model_cu_white] = "LookUp";		GameObject.Find("lbl_anim_"+ModelCard.model_cu_white).GetComponent<Text>().text = "Look Up";
-        animation_name[(int)ModelCard.model_cu_shiba] = "LookDown";		GameObject.Find("lbl_anim_"+ModelCard.model_cu_shiba).GetComponent<Text>().text = "Look Down";
-        animation_name[(int)ModelCard.model_puppyset_bulldog] = "HitA";	GameObject.Find("lbl_anim_"+ModelCard.model_puppyset_bulldog).GetComponent<Text>().text = "Get Hit A";
-        animation_name[(int)ModelCard.model_puppyset_shihtzu] = "HitB";	GameObject.Find("lbl_anim_"+ModelCard.model_puppyset_shihtzu).GetComponent<Text>().text = "Get Hit B";
-        animation_name[(int)ModelCard.model_puppyset_cocker] = "DeathA";GameObject.Find("lbl_anim_"+ModelCard.model_puppyset_cocker).GetComponent<Text>().text = "Death";
+        animation_name[10] = "RunArchL";		GameObject.Find("lbl_anim_10").GetComponent<Text>().text = "Run Left";
+        animation_name[11] = "RunArchR";		GameObject.Find("lbl_anim_11").GetComponent<Text>().text = "Run Right";
+        animation_name[12] = "Turn90L";			GameObject.Find("lbl_anim_12").GetComponent<Text>().text = "Turn Left";
+        animation_name[13] = "Turn90R";	GameObject.Find("lbl_anim_13").GetComponent<Text>().text = "Turn Right";
+        animation_name[14] = "180L";				GameObject.Find("lbl_anim_14").GetComponent<Text>().text = "Turn Left 2";
+        animation_name[15] = "180R";			GameObject.Find("lbl_anim_15").GetComponent<Text>().text = "Turn Right 2";
+        animation_name[16] = "LookLeft";		GameObject.Find("lbl_anim_16").GetComponent<Text>().text = "Look Left";
+        animation_name[17] = "LookRight";	GameObject.Find("lbl_anim_17").GetComponent<Text>().text = "Look Right";
+        animation_name[18] = "LookUp";		GameObject.Find("lbl_anim_18").GetComponent<Text>().text = "Look Up";
+        animation_name[19] = "LookDown";		GameObject.Find("lbl_anim_19").GetComponent<Text>().text = "Look Down";
+        animation_name[20] = "HitA";	GameObject.Find("lbl_anim_20").GetComponent<Text>().text = "Get Hit A";
+        animation_name[21] = "HitB";	GameObject.Find("lbl_anim_21").GetComponent<Text>().text = "Get Hit B";
+        animation_name[22] = "DeathA";GameObject.Find("lbl_anim_22").GetComponent<Text>().text = "Death";
 					// Buttons are hidden from number_of_clips (23) through 43, the last button, so
 					// no visible button points past the end of animation_name.
-					GameObject.Find("btn_anim_"+ModelCard.model_puppyset_malamute).SetActive(false);
-					GameObject.Find("btn_anim_"+ModelCard.model_animset_arabian).SetActive(false);
-					GameObject.Find("btn_anim_"+ModelCard.model_animset_thoroughbred).SetActive(false);
-					GameObject.Find("btn_anim_"+ModelCard.model_animset_clydesdale).SetActive(false);
-					GameObject.Find("btn_anim_"+ModelCard.model_mountain_dragon).SetActive(false);
-					GameObject.Find("btn_anim_"+ModelCard.model_female_lefthand).SetActive(false);
-					GameObject.Find("btn_anim_"+ModelCard.model_female_righthand).SetActive(false);
-					GameObject.Find("btn_anim_"+ModelCard.model_male_lefthand).SetActive(false);
-					GameObject.Find("btn_anim_"+ModelCard.model_male_righthand).SetActive(false);
+					GameObject.Find("btn_anim_23").SetActive(false);
+					GameObject.Find("btn_anim_24").SetActive(false);
+					GameObject.Find("btn_anim_25").SetActive(false);
+					GameObject.Find("btn_anim_26").SetActive(false);
+					GameObject.Find("btn_anim_27").SetActive(false);
+					GameObject.Find("btn_anim_28").SetActive(false);
+					GameObject.Find("btn_anim_29").SetActive(false);
+					GameObject.Find("btn_anim_30").SetActive(false);
+					GameObject.Find("btn_anim_31").SetActive(false);
 					GameObject.Find("btn_anim_32").SetActive(false);
 					GameObject.Find("btn_anim_33").SetActive(false);
 					GameObject.Find("btn_anim_34").SetActive(false);
@@ -143,12 +139,11 @@ public partial class ModelCard {
 
 
     /// <summary>
-    /// model_raptor is 10 + 5 = 15, so this creature has 15 clips at indices 0 to 14, ending with
-    /// model_trex (14).
+    /// This creature has 15 clips at indices 0 to 14.
     /// </summary>
     public static void  load_button_names_and_animations_of_cu_puppy() {
-		animation_name = new string[(int)ModelCard.model_raptor];
-		number_of_clips = (int)ModelCard.model_raptor;
+		animation_name = new string[15];
+		number_of_clips = 15;
 		A_Game_Loop.persistant.animation_frame = 0.0001f;
 		A_Game_Loop.persistant.animation_current_clip = 0;
 					
@@ -165,31 +160,30 @@ public partial class ModelCard {
         animation_name[7] = "AtoB";		GameObject.Find("lbl_anim_7").GetComponent<Text>().text = "Sit";
         animation_name[8] = "B_idle";	GameObject.Find("lbl_anim_8").GetComponent<Text>().text = "Sitting Down";
         animation_name[9] = "B_cry";	GameObject.Find("lbl_anim_9").GetComponent<Text>().text = "Sitting Bark";
-        // Index model_js_bear is 10; the constants from here to model_trex give indices 10 to 14.
-        animation_name[(int)ModelCard.model_js_bear] = "B_paw";GameObject.Find("lbl_anim_" + ModelCard.model_js_bear).GetComponent<Text>().text = "Paw Swipe";
-        animation_name[(int)ModelCard.model_hippo] = "A_eat";  GameObject.Find("lbl_anim_" + ModelCard.model_hippo).GetComponent<Text>().text = "Eat";
-        animation_name[(int)ModelCard.model_rhino] = "C_idle"; GameObject.Find("lbl_anim_" + ModelCard.model_rhino).GetComponent<Text>().text = "Lay Down";
-        animation_name[(int)ModelCard.model_triceratops] = "CtoSleep"; GameObject.Find("lbl_anim_" + ModelCard.model_triceratops).GetComponent<Text>().text = "Go to Sleep";
-        animation_name[(int)ModelCard.model_trex] ="C_sleep";  GameObject.Find("lbl_anim_" + ModelCard.model_trex).GetComponent<Text>().text = "Sleep";
-					// Hiding starts at model_raptor (15), the same value used for number_of_clips,
+        animation_name[10] = "B_paw";GameObject.Find("lbl_anim_10").GetComponent<Text>().text = "Paw Swipe";
+        animation_name[11] = "A_eat";  GameObject.Find("lbl_anim_11").GetComponent<Text>().text = "Eat";
+        animation_name[12] = "C_idle"; GameObject.Find("lbl_anim_12").GetComponent<Text>().text = "Lay Down";
+        animation_name[13] = "CtoSleep"; GameObject.Find("lbl_anim_13").GetComponent<Text>().text = "Go to Sleep";
+        animation_name[14] ="C_sleep";  GameObject.Find("lbl_anim_14").GetComponent<Text>().text = "Sleep";
+					// Hiding starts at 15, the same value used for number_of_clips,
 					// and runs through button 43.
-					GameObject.Find("btn_anim_"+ModelCard.model_raptor).SetActive(false);
-					GameObject.Find("btn_anim_"+ModelCard.model_cu_corgi).SetActive(false);
-					GameObject.Find("btn_anim_"+ModelCard.model_cu_husky).SetActive(false);
-					GameObject.Find("btn_anim_"+ModelCard.model_cu_white).SetActive(false);
-					GameObject.Find("btn_anim_"+ModelCard.model_cu_shiba).SetActive(false);
-					GameObject.Find("btn_anim_"+ModelCard.model_puppyset_bulldog).SetActive(false);
-					GameObject.Find("btn_anim_"+ModelCard.model_puppyset_shihtzu).SetActive(false);
-					GameObject.Find("btn_anim_"+ModelCard.model_puppyset_cocker).SetActive(false);
-					GameObject.Find("btn_anim_"+ModelCard.model_puppyset_malamute).SetActive(false);
-					GameObject.Find("btn_anim_"+ModelCard.model_animset_arabian).SetActive(false);
-					GameObject.Find("btn_anim_"+ModelCard.model_animset_thoroughbred).SetActive(false);
-					GameObject.Find("btn_anim_"+ModelCard.model_animset_clydesdale).SetActive(false);
-					GameObject.Find("btn_anim_"+ModelCard.model_mountain_dragon).SetActive(false);
-					GameObject.Find("btn_anim_"+ModelCard.model_female_lefthand).SetActive(false);
-					GameObject.Find("btn_anim_"+ModelCard.model_female_righthand).SetActive(false);
-					GameObject.Find("btn_anim_"+ModelCard.model_male_lefthand).SetActive(false);
-					GameObject.Find("btn_anim_"+ModelCard.model_male_righthand).SetActive(false);
+					GameObject.Find("btn_anim_15").SetActive(false);
+					GameObject.Find("btn_anim_16").SetActive(false);
+					GameObject.Find("btn_anim_17").SetActive(false);
+					GameObject.Find("btn_anim_18").SetActive(false);
+					GameObject.Find("btn_anim_19").SetActive(false);
+					GameObject.Find("btn_anim_20").SetActive(false);
+					GameObject.Find("btn_anim_21").SetActive(false);
+					GameObject.Find("btn_anim_22").SetActive(false);
+					GameObject.Find("btn_anim_23").SetActive(false);
+					GameObject.Find("btn_anim_24").SetActive(false);
+					GameObject.Find("btn_anim_25").SetActive(false);
+					GameObject.Find("btn_anim_26").SetActive(false);
+					GameObject.Find("btn_anim_27").SetActive(false);
+					GameObject.Find("btn_anim_28").SetActive(false);
+					GameObject.Find("btn_anim_29").SetActive(false);
+					GameObject.Find("btn_anim_30").SetActive(false);
+					GameObject.Find("btn_anim_31").SetActive(false);
 					GameObject.Find("btn_anim_32").SetActive(false);
 					GameObject.Find("btn_anim_33").SetActive(false);
 					GameObject.Find("btn_anim_34").SetActive(false);
@@ -207,12 +201,11 @@ public partial class ModelCard {
 
 
     /// <summary>
-    /// model_animset_thoroughbred is 10 + 15 = 25, so this creature has 25 clips at indices 0 to
-    /// 24.
+    /// This creature has 25 clips at indices 0 to 24.
     /// </summary>
     public static void  load_button_names_and_animations_of_african_elephant() {
-		animation_name = new string[(int)ModelCard.model_animset_thoroughbred]; 	
-		number_of_clips = (int)ModelCard.model_animset_thoroughbred;
+		animation_name = new string[25]; 	
+		number_of_clips = 25;
 		A_Game_Loop.persistant.animation_frame = 0.0001f;
 		A_Game_Loop.persistant.animation_current_clip = 0;
 					
@@ -229,31 +222,31 @@ public partial class ModelCard {
         animation_name[7] = "// loop Swimming";	GameObject.Find("lbl_anim_7").GetComponent<Text>().text = "Swim";
         animation_name[8] = "// loop Dousing with water";GameObject.Find("lbl_anim_8").GetComponent<Text>().text = "Dousing with Water";
         animation_name[9] = "// Start Idle";		GameObject.Find("lbl_anim_9").GetComponent<Text>().text = "Raise Trunk";
-        animation_name[(int)ModelCard.model_js_bear] = "// loop Idle Trumpet";		GameObject.Find("lbl_anim_"+ModelCard.model_js_bear).GetComponent<Text>().text = "Sound Trumpet";
-        animation_name[(int)ModelCard.model_hippo] = "// loop Eating";			GameObject.Find("lbl_anim_"+ModelCard.model_hippo).GetComponent<Text>().text = "Eat";
-        animation_name[(int)ModelCard.model_rhino] = "// Lie Down";				GameObject.Find("lbl_anim_"+ModelCard.model_rhino).GetComponent<Text>().text = "Lay Down";
-        animation_name[(int)ModelCard.model_triceratops] = "// loop Rest";				GameObject.Find("lbl_anim_"+ModelCard.model_triceratops).GetComponent<Text>().text = "Rest";
-        animation_name[(int)ModelCard.model_trex] = "// loop Sleep";			GameObject.Find("lbl_anim_"+ModelCard.model_trex).GetComponent<Text>().text = "Sleep";
-        animation_name[(int)ModelCard.model_raptor] = "// Wake UP";				GameObject.Find("lbl_anim_"+ModelCard.model_raptor).GetComponent<Text>().text = "Wake Up";
-        animation_name[(int)ModelCard.model_cu_corgi] = "// loop Attack";				GameObject.Find("lbl_anim_"+ModelCard.model_cu_corgi).GetComponent<Text>().text = "Attack";
-        animation_name[(int)ModelCard.model_cu_husky] = "// loop Attack Back";				GameObject.Find("lbl_anim_"+ModelCard.model_cu_husky).GetComponent<Text>().text = "Attack Back";
-        animation_name[(int)ModelCard.model_cu_white] = "// loop Attack Left Side Leg";		GameObject.Find("lbl_anim_"+ModelCard.model_cu_white).GetComponent<Text>().text = "Attack Left";
-        animation_name[(int)ModelCard.model_cu_shiba] = "// loop Fight";		GameObject.Find("lbl_anim_"+ModelCard.model_cu_shiba).GetComponent<Text>().text = "Fight 1";
-        animation_name[(int)ModelCard.model_puppyset_bulldog] = "// loop Fight Idle";		GameObject.Find("lbl_anim_"+ModelCard.model_puppyset_bulldog).GetComponent<Text>().text = "Fight 2";
-        animation_name[(int)ModelCard.model_puppyset_shihtzu] = "// loop Fight Idle01";		GameObject.Find("lbl_anim_"+ModelCard.model_puppyset_shihtzu).GetComponent<Text>().text = "Fight 3";
-        animation_name[(int)ModelCard.model_puppyset_cocker] = "// loop Run Attack";		GameObject.Find("lbl_anim_"+ModelCard.model_puppyset_cocker).GetComponent<Text>().text = "Run Attack";
-        // model_puppyset_malamute (23) and model_animset_arabian (24) fill the last two slots;
+        animation_name[10] = "// loop Idle Trumpet";		GameObject.Find("lbl_anim_10").GetComponent<Text>().text = "Sound Trumpet";
+        animation_name[11] = "// loop Eating";			GameObject.Find("lbl_anim_11").GetComponent<Text>().text = "Eat";
+        animation_name[12] = "// Lie Down";				GameObject.Find("lbl_anim_12").GetComponent<Text>().text = "Lay Down";
+        animation_name[13] = "// loop Rest";				GameObject.Find("lbl_anim_13").GetComponent<Text>().text = "Rest";
+        animation_name[14] = "// loop Sleep";			GameObject.Find("lbl_anim_14").GetComponent<Text>().text = "Sleep";
+        animation_name[15] = "// Wake UP";				GameObject.Find("lbl_anim_15").GetComponent<Text>().text = "Wake Up";
+        animation_name[16] = "// loop Attack";				GameObject.Find("lbl_anim_16").GetComponent<Text>().text = "Attack";
+        animation_name[17] = "// loop Attack Back";				GameObject.Find("lbl_anim_17").GetComponent<Text>().text = "Attack Back";
+        animation_name[18] = "// loop Attack Left Side Leg";		GameObject.Find("lbl_anim_18").GetComponent<Text>().text = "Attack Left";
+        animation_name[19] = "// loop Fight";		GameObject.Find("lbl_anim_19").GetComponent<Text>().text = "Fight 1";
+        animation_name[20] = "// loop Fight Idle";		GameObject.Find("lbl_anim_20").GetComponent<Text>().text = "Fight 2";
+        animation_name[21] = "// loop Fight Idle01";		GameObject.Find("lbl_anim_21").GetComponent<Text>().text = "Fight 3";
+        animation_name[22] = "// loop Run Attack";		GameObject.Find("lbl_anim_22").GetComponent<Text>().text = "Run Attack";
+        // 23 and 24 fill the last two slots;
         // index 25 would be out of range.
-        animation_name[(int)ModelCard.model_puppyset_malamute] = "// Death 01";		GameObject.Find("lbl_anim_"+ModelCard.model_puppyset_malamute).GetComponent<Text>().text = "Death 1";
-		animation_name[(int)ModelCard.model_animset_arabian] = "// Death";			GameObject.Find("lbl_anim_"+ModelCard.model_animset_arabian).GetComponent<Text>().text = "Death 2";
-					// Hiding starts at model_animset_thoroughbred (25), equal to number_of_clips.
-					GameObject.Find("btn_anim_"+ModelCard.model_animset_thoroughbred).SetActive(false);
-					GameObject.Find("btn_anim_"+ModelCard.model_animset_clydesdale).SetActive(false);
-					GameObject.Find("btn_anim_"+ModelCard.model_mountain_dragon).SetActive(false);
-					GameObject.Find("btn_anim_"+ModelCard.model_female_lefthand).SetActive(false);
-					GameObject.Find("btn_anim_"+ModelCard.model_female_righthand).SetActive(false);
-					GameObject.Find("btn_anim_"+ModelCard.model_male_lefthand).SetActive(false);
-					GameObject.Find("btn_anim_"+ModelCard.model_male_righthand).SetActive(false);
+        animation_name[23] = "// Death 01";		GameObject.Find("lbl_anim_23").GetComponent<Text>().text = "Death 1";
+		animation_name[24] = "// Death";			GameObject.Find("lbl_anim_24").GetComponent<Text>().text = "Death 2";
+					// Hiding starts at 25, equal to number_of_clips.
+					GameObject.Find("btn_anim_25").SetActive(false);
+					GameObject.Find("btn_anim_26").SetActive(false);
+					GameObject.Find("btn_anim_27").SetActive(false);
+					GameObject.Find("btn_anim_28").SetActive(false);
+					GameObject.Find("btn_anim_29").SetActive(false);
+					GameObject.Find("btn_anim_30").SetActive(false);
+					GameObject.Find("btn_anim_31").SetActive(false);
 					GameObject.Find("btn_anim_32").SetActive(false);
 					GameObject.Find("btn_anim_33").SetActive(false);
 					GameObject.Find("btn_anim_34").SetActive(false);
@@ -292,33 +285,31 @@ public partial class ModelCard {
         animation_name[7] = "Jumping";			GameObject.Find("lbl_anim_7").GetComponent<Text>().text = "Jumping";
         animation_name[8] = "Jump UP";			GameObject.Find("lbl_anim_8").GetComponent<Text>().text = "Jump Up";
         animation_name[9] = "Jump Down";		GameObject.Find("lbl_anim_9").GetComponent<Text>().text = "Jump Down";
-        animation_name[(int)ModelCard.model_js_bear] = "Strafe Left";			GameObject.Find("lbl_anim_"+ModelCard.model_js_bear).GetComponent<Text>().text = "Strafe Left";
-        animation_name[(int)ModelCard.model_hippo] = "Strafe Right";			GameObject.Find("lbl_anim_"+ModelCard.model_hippo).GetComponent<Text>().text = "Strafe Right";
-        animation_name[(int)ModelCard.model_rhino] = "Turn Left";			GameObject.Find("lbl_anim_"+ModelCard.model_rhino).GetComponent<Text>().text = "Turn Left";
-        animation_name[(int)ModelCard.model_triceratops] = "Turn Right";			GameObject.Find("lbl_anim_"+ModelCard.model_triceratops).GetComponent<Text>().text = "Turn Right";
-        animation_name[(int)ModelCard.model_trex] = "Swimming";			GameObject.Find("lbl_anim_"+ModelCard.model_trex).GetComponent<Text>().text = "Swimming";
+        animation_name[10] = "Strafe Left";			GameObject.Find("lbl_anim_10").GetComponent<Text>().text = "Strafe Left";
+        animation_name[11] = "Strafe Right";			GameObject.Find("lbl_anim_11").GetComponent<Text>().text = "Strafe Right";
+        animation_name[12] = "Turn Left";			GameObject.Find("lbl_anim_12").GetComponent<Text>().text = "Turn Left";
+        animation_name[13] = "Turn Right";			GameObject.Find("lbl_anim_13").GetComponent<Text>().text = "Turn Right";
+        animation_name[14] = "Swimming";			GameObject.Find("lbl_anim_14").GetComponent<Text>().text = "Swimming";
         // Several labels do not describe their clip: "Hit Back" is shown as "Roaring 1" and
         // "Trapping" as "Roaring 3". Renaming either side keeps the index pairing, so the button
         // still plays the same clip.
-        animation_name[(int)ModelCard.model_raptor] = "Hit Back";			GameObject.Find("lbl_anim_"+ModelCard.model_raptor).GetComponent<Text>().text = "Roaring 1";
-        animation_name[(int)ModelCard.model_cu_corgi] = "Fight Idle";			GameObject.Find("lbl_anim_"+ModelCard.model_cu_corgi).GetComponent<Text>().text = "Roaring 2";
-        animation_name[(int)ModelCard.model_cu_husky] = "Trapping";			GameObject.Find("lbl_anim_"+ModelCard.model_cu_husky).GetComponent<Text>().text = "Roaring 3";
-        animation_name[(int)ModelCard.model_cu_white] = "Attack Jaw";			GameObject.Find("lbl_anim_"+ModelCard.model_cu_white).GetComponent<Text>().text = "Bite";
-        animation_name[(int)ModelCard.model_cu_shiba] = "Seating Attack Paw";			GameObject.Find("lbl_anim_"+ModelCard.model_cu_shiba).GetComponent<Text>().text = "Seated Attack";
-        animation_name[(int)ModelCard.model_puppyset_bulldog] = "Attack Right Paw";			GameObject.Find("lbl_anim_"+ModelCard.model_puppyset_bulldog).GetComponent<Text>().text = "Swipe";
-        animation_name[(int)ModelCard.model_puppyset_shihtzu] = "Hit Front";			GameObject.Find("lbl_anim_"+ModelCard.model_puppyset_shihtzu).GetComponent<Text>().text = "Ready";
-        animation_name[(int)ModelCard.model_puppyset_cocker] = "Agresive Eating";			GameObject.Find("lbl_anim_"+ModelCard.model_puppyset_cocker).GetComponent<Text>().text = "Catch and Eat";
-        animation_name[(int)ModelCard.model_puppyset_malamute] = "Idle Seating";			GameObject.Find("lbl_anim_"+ModelCard.model_puppyset_malamute).GetComponent<Text>().text = "Sitting";
-        animation_name[(int)ModelCard.model_animset_arabian] = "Start Rest";			GameObject.Find("lbl_anim_"+ModelCard.model_animset_arabian).GetComponent<Text>().text = "Start Rest";
-        // The constants run out at model_male_righthand (31), so index 32 below is written as a
-        // literal.
-        animation_name[(int)ModelCard.model_animset_thoroughbred] = "Rest";			GameObject.Find("lbl_anim_"+ModelCard.model_animset_thoroughbred).GetComponent<Text>().text = "Rest";
-        animation_name[(int)ModelCard.model_animset_clydesdale] = "Go To Sleep From Rest";			GameObject.Find("lbl_anim_"+ModelCard.model_animset_clydesdale).GetComponent<Text>().text = "Go to Sleep";
-        animation_name[(int)ModelCard.model_mountain_dragon] = "Sleeping";			GameObject.Find("lbl_anim_"+ModelCard.model_mountain_dragon).GetComponent<Text>().text = "Sleep";
-        animation_name[(int)ModelCard.model_female_lefthand] = "Start Eating";			GameObject.Find("lbl_anim_"+ModelCard.model_female_lefthand).GetComponent<Text>().text = "Start Eating";
-        animation_name[(int)ModelCard.model_female_righthand] = "Eating";			GameObject.Find("lbl_anim_"+ModelCard.model_female_righthand).GetComponent<Text>().text = "Eating";
-        animation_name[(int)ModelCard.model_male_lefthand] = "Drinking";			GameObject.Find("lbl_anim_"+ModelCard.model_male_lefthand).GetComponent<Text>().text = "Drinking";
-        animation_name[(int)ModelCard.model_male_righthand] = "Lying Eating";			GameObject.Find("lbl_anim_"+ModelCard.model_male_righthand).GetComponent<Text>().text = "Lying Eating";
+        animation_name[15] = "Hit Back";			GameObject.Find("lbl_anim_15").GetComponent<Text>().text = "Roaring 1";
+        animation_name[16] = "Fight Idle";			GameObject.Find("lbl_anim_16").GetComponent<Text>().text = "Roaring 2";
+        animation_name[17] = "Trapping";			GameObject.Find("lbl_anim_17").GetComponent<Text>().text = "Roaring 3";
+        animation_name[18] = "Attack Jaw";			GameObject.Find("lbl_anim_18").GetComponent<Text>().text = "Bite";
+        animation_name[19] = "Seating Attack Paw";			GameObject.Find("lbl_anim_19").GetComponent<Text>().text = "Seated Attack";
+        animation_name[20] = "Attack Right Paw";			GameObject.Find("lbl_anim_20").GetComponent<Text>().text = "Swipe";
+        animation_name[21] = "Hit Front";			GameObject.Find("lbl_anim_21").GetComponent<Text>().text = "Ready";
+        animation_name[22] = "Agresive Eating";			GameObject.Find("lbl_anim_22").GetComponent<Text>().text = "Catch and Eat";
+        animation_name[23] = "Idle Seating";			GameObject.Find("lbl_anim_23").GetComponent<Text>().text = "Sitting";
+        animation_name[24] = "Start Rest";			GameObject.Find("lbl_anim_24").GetComponent<Text>().text = "Start Rest";
+        animation_name[25] = "Rest";			GameObject.Find("lbl_anim_25").GetComponent<Text>().text = "Rest";
+        animation_name[26] = "Go To Sleep From Rest";			GameObject.Find("lbl_anim_26").GetComponent<Text>().text = "Go to Sleep";
+        animation_name[27] = "Sleeping";			GameObject.Find("lbl_anim_27").GetComponent<Text>().text = "Sleep";
+        animation_name[28] = "Start Eating";			GameObject.Find("lbl_anim_28").GetComponent<Text>().text = "Start Eating";
+        animation_name[29] = "Eating";			GameObject.Find("lbl_anim_29").GetComponent<Text>().text = "Eating";
+        animation_name[30] = "Drinking";			GameObject.Find("lbl_anim_30").GetComponent<Text>().text = "Drinking";
+        animation_name[31] = "Lying Eating";			GameObject.Find("lbl_anim_31").GetComponent<Text>().text = "Lying Eating";
         // Index 32 is the last clip. Its button stays visible because hiding starts at 33.
         animation_name[32] = "Death 01";		GameObject.Find("lbl_anim_32").GetComponent<Text>().text = "Death";
 					// Buttons 33 to 43 are hidden. Adding a clip means writing index 33 here and

@@ -258,77 +258,72 @@ public partial class ModelCard
 		animation_name [9 ] = "GlideLeft"; 
 		GameObject.Find ("lbl_anim_9").GetComponent<Text> ().text = "Soaring Left";
 
-		// From here the index is a named member rather than a literal, while the label number
-		// still counts up by one. Each slot only lines up with its label if that member's value
-		// equals the label number on the next line.
-		animation_name [model_js_bear ] = "GlideRight"; 
+		animation_name [10 ] = "GlideRight"; 
 		GameObject.Find ("lbl_anim_10").GetComponent<Text> ().text = "Soaring Right";
 
-		animation_name [ model_hippo ] = "GlideUp"; 
+		animation_name [ 11 ] = "GlideUp"; 
 		GameObject.Find ("lbl_anim_11").GetComponent<Text> ().text = "Soaring Up";
 
-		animation_name [ model_rhino ] = "GlideDown"; 
+		animation_name [ 12 ] = "GlideDown"; 
 		GameObject.Find ("lbl_anim_12").GetComponent<Text> ().text = "Soaring Down";
 
-		animation_name [model_triceratops ] = "Soar"; 
+		animation_name [13 ] = "Soar"; 
 		GameObject.Find ("lbl_anim_13").GetComponent<Text> ().text = "Takeoff";
 
-		animation_name [model_trex ] = "GlideFall"; 
+		animation_name [14 ] = "GlideFall"; 
 		GameObject.Find ("lbl_anim_14").GetComponent<Text> ().text = "Floating Down";
 
-		animation_name [  model_raptor ] = "GlideAttack"; 
+		animation_name [  15 ] = "GlideAttack"; 
 		GameObject.Find ("lbl_anim_15").GetComponent<Text> ().text = "Soaring Strike";
 
-		animation_name [model_cu_corgi ] = "GlideBeakAttack"; 
+		animation_name [16 ] = "GlideBeakAttack"; 
 		GameObject.Find ("lbl_anim_16").GetComponent<Text> ().text = "Soaring Bite";
 
-		animation_name [model_cu_husky ] = "Hover"; 
+		animation_name [17 ] = "Hover"; 
 		GameObject.Find ("lbl_anim_17").GetComponent<Text> ().text = "Hover";
 
-		animation_name [model_cu_white ] = "HoverLeft"; 
+		animation_name [18 ] = "HoverLeft"; 
 		GameObject.Find ("lbl_anim_18").GetComponent<Text> ().text = "Hovering Left";
 
-		animation_name [ model_cu_shiba ] = "HoverRight"; 
+		animation_name [ 19 ] = "HoverRight"; 
 		GameObject.Find ("lbl_anim_19").GetComponent<Text> ().text = "Hovering Right";
 
-		animation_name [  model_puppyset_bulldog ] = "HoverUp"; 
+		animation_name [  20 ] = "HoverUp"; 
 		GameObject.Find ("lbl_anim_20").GetComponent<Text> ().text = "Hovering Up";
 
-		animation_name [ model_puppyset_shihtzu ] = "HoverDown"; 
+		animation_name [ 21 ] = "HoverDown"; 
 		GameObject.Find ("lbl_anim_21").GetComponent<Text> ().text = "Hovering Down";
 
-		animation_name [ model_puppyset_cocker ] = "HoverAttack"; 
+		animation_name [ 22 ] = "HoverAttack"; 
 		GameObject.Find ("lbl_anim_22").GetComponent<Text> ().text = "Hovering Strike";
 
-		animation_name [ model_puppyset_malamute ] = "HoverBeakAttack"; 
+		animation_name [ 23 ] = "HoverBeakAttack"; 
 		GameObject.Find ("lbl_anim_23").GetComponent<Text> ().text = "Hovering Bite";
 
-		animation_name [model_animset_arabian ] = "WalkRightFootSoar"; 
+		animation_name [24 ] = "WalkRightFootSoar"; 
 		GameObject.Find ("lbl_anim_24").GetComponent<Text> ().text = "Takeoff Hover";
 
-		animation_name [model_animset_thoroughbred ] = "Landing"; 
+		animation_name [25 ] = "Landing"; 
 		GameObject.Find ("lbl_anim_25").GetComponent<Text> ().text = "Landing";
 
-		animation_name [model_animset_clydesdale ] = "Idle2"; 
+		animation_name [26 ] = "Idle2"; 
 		GameObject.Find ("lbl_anim_26").GetComponent<Text> ().text = "Stand Look Around";
 
-		animation_name [model_mountain_dragon ] = "Eat2"; 
+		animation_name [27 ] = "Eat2"; 
 		GameObject.Find ("lbl_anim_27").GetComponent<Text> ().text = "Eat";
 
-		animation_name [ model_female_lefthand ] = "GroomingTail"; 
+		animation_name [ 28 ] = "GroomingTail"; 
 		GameObject.Find ("lbl_anim_28").GetComponent<Text> ().text = "Groom Tail";
 
-		animation_name [model_female_righthand ] = "Grooming"; 
+		animation_name [29 ] = "Grooming"; 
 		GameObject.Find ("lbl_anim_29").GetComponent<Text> ().text = "Groom Wing";
 
-		animation_name [model_male_lefthand ] = "StandBeakAttack"; 
+		animation_name [30 ] = "StandBeakAttack"; 
 		GameObject.Find ("lbl_anim_30").GetComponent<Text> ().text = "Standing Bite";
 
-		animation_name [model_male_righthand ] = "StandFlap"; 
+		animation_name [31 ] = "StandFlap"; 
 		GameObject.Find ("lbl_anim_31").GetComponent<Text> ().text = "Standing Flap";
 
-		// Literal indices resume at 32, so the named members above must cover 10 to 31 with no gap
-		// or repeat. A gap would leave an entry null, and a repeat would overwrite a clip name.
 		animation_name [32 ] = "Call"; 
 		GameObject.Find ("lbl_anim_32").GetComponent<Text> ().text = "Call";
 
@@ -374,9 +369,9 @@ public partial class ModelCard
 		number_of_clips = 38;
 
 		A_Game_Loop.persistant.animation_frame = 0.031f;
-		// Unlike the other loaders, the starting clip is not 0 here but the value of
-		// model_animset_clydesdale, so it must be a valid index below 38.
-		A_Game_Loop.persistant.animation_current_clip = model_animset_clydesdale;
+		// Unlike the other loaders, the starting clip is not 0 here but 26, so it must be a valid
+		// index below 38.
+		A_Game_Loop.persistant.animation_current_clip = 26;
 
 		animation_name [0 ] = "Walking"; 
 		GameObject.Find ("lbl_anim_0").GetComponent<Text> ().text = "Walking";

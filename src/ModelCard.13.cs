@@ -63,11 +63,10 @@ public partial class ModelCard
 	
 	public static void load_button_names_and_animations_of_priverex_malelion ()
 	{
-		// The array length and the clip count are both taken from model_trex. Entries 0 to 13 are
-		// written below, so model_trex must be at least 14 or the code throws
-		// IndexOutOfRangeException.
-		animation_name = new string[model_trex];
-		number_of_clips = model_trex;
+		// The array length and the clip count are both 14. Entries 0 to 13 are written below, so
+		// a smaller count makes the code throw IndexOutOfRangeException.
+		animation_name = new string[14];
+		number_of_clips = 14;
 		// This sets the starting frame and clip 0 for the new model, so no clip index is left over
 		// from the previous model.
 		A_Game_Loop.persistant.animation_frame = 0.5f;
@@ -169,10 +168,10 @@ public partial class ModelCard
 	
 	public static void load_button_names_and_animations_of_priverex_femalelion ()
 	{
-		// This array is sized from model_triceratops and 13 clips (0 to 12) are written, so that
-		// value must be at least 13. Unlike the male loader, it locks no buttons.
-		animation_name = new string[model_triceratops];
-		number_of_clips = model_triceratops;
+		// This array is sized 13 and 13 clips (0 to 12) are written. Unlike the male loader, it
+		// locks no buttons.
+		animation_name = new string[13];
+		number_of_clips = 13;
 		A_Game_Loop.persistant.animation_frame = 0.98f;
 		A_Game_Loop.persistant.animation_current_clip = 0;
 		

@@ -401,11 +401,7 @@ public partial class ModelCard
     public static void load_skin_options_of_cats()
     {
 
-        // The length comes from model_cu_corgi, and slots 10 onward are indexed by the
-        // model_js_bear, model_hippo, model_rhino, model_triceratops, model_trex and model_raptor
-        // constants, so each of those must be below that length and they must all differ, or an
-        // entry is overwritten or an index exception is thrown.
-        skin_option_1_material = new string[model_cu_corgi];
+        skin_option_1_material = new string[16];
 
         skin_option_1_material[0] = "Materials_Models/mat_default";
         skin_option_1_material[1] = "Materials_Models/mat_cat_a";
@@ -417,14 +413,12 @@ public partial class ModelCard
         skin_option_1_material[7] = "Materials_Models/mat_cat_g";
         skin_option_1_material[8] = "Materials_Models/mat_cat_h";
         skin_option_1_material[9] = "Materials_Models/mat_cat_i";
-        // The cat fur list reuses model id constants as array positions, so renumbering the models
-        // also moves or breaks these fur slots.
-        skin_option_1_material[model_js_bear] = "Materials_Models/mat_cat_j";
-        skin_option_1_material[model_hippo] = "Materials_Models/mat_cat_k";
-        skin_option_1_material[model_rhino] = "Materials_Models/mat_cat_l";
-        skin_option_1_material[model_triceratops] = "Materials_Models/mat_cat_m";
-        skin_option_1_material[model_trex] = "Materials_Models/mat_cat_n";
-        skin_option_1_material[model_raptor] = "Materials_Models/mat_cat_o";
+        skin_option_1_material[10] = "Materials_Models/mat_cat_j";
+        skin_option_1_material[11] = "Materials_Models/mat_cat_k";
+        skin_option_1_material[12] = "Materials_Models/mat_cat_l";
+        skin_option_1_material[13] = "Materials_Models/mat_cat_m";
+        skin_option_1_material[14] = "Materials_Models/mat_cat_n";
+        skin_option_1_material[15] = "Materials_Models/mat_cat_o";
 
     }
 

@@ -6,10 +6,9 @@ public partial class ModelCard {
 	/// this exact order.
 	/// </summary>
 	public static void set_body_part_names_and_order_of_hippo () {
-		// The hippo sets 28 entries, indices 0 to 27. This constant must be at least 28, or a
-		// store below throws IndexOutOfRangeException. If it is larger, the extra labels and bone
-		// names stay null.
-		Game.current.model.number_of_bones = model_female_lefthand;
+		// The hippo sets 28 entries, indices 0 to 27. A smaller count makes a store below throw
+		// IndexOutOfRangeException. If it is larger, the extra labels and bone names stay null.
+		Game.current.model.number_of_bones = 28;
 		// Each call replaces the arrays with new ones rather than clearing them. A reference kept
 		// from an earlier model keeps that model's data.
 		body_part_name = new string[Game.current.model.number_of_bones];
@@ -184,8 +183,8 @@ public partial class ModelCard {
 	/// Fills the same five tables for the rhinoceros model, with 29 entries, indices 0 to 28.
 	/// </summary>
 	public static void set_body_part_names_and_order_of_rhinoceros () {
-		// This constant must be at least 29 for the stores below to stay in range.
-		Game.current.model.number_of_bones = model_female_righthand;
+		// This count must be at least 29 for the stores below to stay in range.
+		Game.current.model.number_of_bones = 29;
 
 		body_part_name = new string[Game.current.model.number_of_bones];
 		body_colliders = new string[Game.current.model.number_of_bones];
@@ -363,8 +362,8 @@ public partial class ModelCard {
 	/// joints for each other finger, 21 entries in all (indices 0 to 20).
 	/// </summary>
 	public static void set_body_part_names_and_order_of_hands () {
-		// This constant must be at least 21 for the stores below to stay in range.
-		Game.current.model.number_of_bones = model_puppyset_shihtzu;
+		// This count must be at least 21 for the stores below to stay in range.
+		Game.current.model.number_of_bones = 21;
 
 		body_part_name = new string[Game.current.model.number_of_bones];
 		body_colliders = new string[Game.current.model.number_of_bones];

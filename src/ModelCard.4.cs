@@ -9,10 +9,9 @@ public partial class ModelCard{
     /// those tables for this model.
     /// </summary>
     public static void set_body_part_names_and_order_of_triceratops(){
-        // The bone count is taken from a ModelCard constant rather than written as a literal. Code
-        // that loops over number_of_bones reads the parallel arrays below, so this value must not
-        // exceed their length of 29.
-        Game.current.model.number_of_bones = ModelCard.model_female_righthand;
+        // Code that loops over number_of_bones reads the parallel arrays below, so this value must
+        // not exceed their length of 29.
+        Game.current.model.number_of_bones = 29;
         // All five arrays are created fresh and with the same length. Any slot not assigned below
         // keeps the default value: null for the strings and 0 for the ints.
         body_part_name = new string[29];

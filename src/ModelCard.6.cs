@@ -6,10 +6,9 @@ public partial class ModelCard {
 	 * 0:x is adjusted  1:y is adjusted  2:z is adjusted
 	 */
 	public static void set_body_part_names_and_order_of_puppy_set(){
-		// The table length comes from a named constant, not a literal. Every index written below,
-		// including the named ones, must be below it, or the write throws
-		// IndexOutOfRangeException. Any slot left unwritten keeps a null name and axis 0.
-		int number_of_bones = model_puppyset_cocker;
+		// Every index written below, including the named ones, must be below the table length, or
+		// the write throws IndexOutOfRangeException. Any slot left unwritten keeps a null name and axis 0.
+		int number_of_bones = 22;
         // The bone count is published before the arrays are filled. Readers that use it as a loop
         // bound need it to match the array length set here. Game.current must already exist, or
         // this line throws NullReferenceException.

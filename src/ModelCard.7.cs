@@ -197,8 +197,7 @@ public partial class ModelCard {
 		body_part_adjusting_axis [model_mountain_dragon] = 0;
 		body_part_default_rotation_axis [model_mountain_dragon] = 1;
 
-		// The tail occupies the last four slots. The constant indexing Tail Base is also used as
-		// the length of the horse tables, so the horse tables stop just before this slot.
+		// The tail occupies the last four slots.
 		body_part_name [model_female_lefthand] = "Tail Base";
 		body_colliders [model_female_lefthand] = "Bip01_TailCollider";
 		body_bones     [model_female_lefthand] = "Bip01_Tail";
@@ -230,15 +229,14 @@ public partial class ModelCard {
 	/// </summary>
 	public static void set_body_part_names_and_order_of_horse () {
 
-		// The array length and bone count come from the constant that indexes the tiger's Tail
-		// Base entry. Every horse index used below must stay under it, and the count and the array
-		// lengths must stay equal.
-		Game.current.model.number_of_bones = model_female_lefthand;
-		body_part_name = new string[model_female_lefthand];
-		body_colliders = new string[model_female_lefthand];
-		body_bones = new string[model_female_lefthand];
-		body_part_adjusting_axis = new int[model_female_lefthand];
-		body_part_default_rotation_axis = new int[model_female_lefthand];
+		// Every horse index used below must stay under the array length, and the count and the
+		// array lengths must stay equal.
+		Game.current.model.number_of_bones = 28;
+		body_part_name = new string[28];
+		body_colliders = new string[28];
+		body_bones = new string[28];
+		body_part_adjusting_axis = new int[28];
+		body_part_default_rotation_axis = new int[28];
 		// The origin is part 2, as in the tiger rig. Code that uses body_origin_index reads
 		// whichever value the last setup method wrote.
 		body_origin_index = 2; // Pelvis is #0, then #1 "Spine1" (Back), #2 "Spine2" (Shoulder Girdle).

@@ -331,10 +331,9 @@ public partial class ModelCard {
 		body_part_adjusting_axis = new int[30];
         body_part_default_rotation_axis = new int[30];
 
-        // model_raptor is 15, which is the "Mid Section" spine bone at index 15 below. The origin
-        // is therefore the spine, not the pelvis at index 0 as in the eagle. Changing model_raptor
-        // moves the origin.
-        body_origin_index = model_raptor; // index of bone located at avatar default position
+        // 15 is the "Mid Section" spine bone at index 15 below. The origin is therefore the spine,
+        // not the pelvis at index 0 as in the eagle.
+        body_origin_index = 15; // index of bone located at avatar default position
 
         body_part_name[0] = "Pelvis";
 		body_colliders[0] = "PelvisCollider";

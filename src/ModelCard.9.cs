@@ -21,9 +21,7 @@ public partial class ModelCard
 		body_part_adjusting_axis = new int[35];	
 		body_part_default_rotation_axis = new int[35];	
 		
-		// The origin index is taken from a shared constant instead of a literal. Changing that
-		// constant moves the origin for this rig as well.
-		body_origin_index = model_triceratops;
+		body_origin_index = 13;
 		
 		body_part_name[0] = "Pelvis";
 		body_colliders[0] = "PelvisCollider";
@@ -289,7 +287,7 @@ public partial class ModelCard
 		body_part_adjusting_axis = new int[35];	
 		body_part_default_rotation_axis = new int[35];	
 		
-		// The origin index here is a literal, unlike in the other rig, and points at slot 3.
+		// The origin index here points at slot 3.
 		body_origin_index = 3;
 
 		
@@ -527,9 +525,9 @@ public partial class ModelCard
 		// A fixed per-frame step for the game loop's animation timer.
 		A_Game_Loop.persistant.animation_frame = 0.031f;
 
-		// The starting clip is taken from a shared constant used as an index into the list below.
-		// Its value picks which entry plays first.
-		A_Game_Loop.persistant.animation_current_clip = model_animset_clydesdale;
+		// The starting clip is an index into the list below. Its value picks which entry plays
+		// first.
+		A_Game_Loop.persistant.animation_current_clip = 26;
         // b counts the clips added so far. Each entry writes the name and the label first, then
         // increments b.
         int b = 0;

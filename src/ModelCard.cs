@@ -944,8 +944,7 @@ public partial class ModelCard : MonoBehaviour
                 uses_skin_option_1 = true;
                 name_of_skin_option_1_options = "Cat Fur";
                 GameObject.Find("lbl_skin_option_1").GetComponent<Text>().text = name_of_skin_option_1_options;
-                // model_js_bear is the constant 10, so the puffy cat's default skin index is 10.
-                default_skin_option_1 = model_js_bear;
+                default_skin_option_1 = 10;
 
                 uses_skin_option_2 = false;
 
