@@ -25,7 +25,6 @@ public class LightControl : MonoBehaviour
 
     Vector3 purpleAxis;
     Vector3 previousPurpleAxis;
-    Vector3 tempAxis;
     bool updownswitch;
 
     // Use this for initialization
@@ -56,8 +55,7 @@ public class LightControl : MonoBehaviour
         // when the light points straight along the camera's up, so the light's own right axis is
         // used instead.
         purpleAxis = Vector3.Cross(transform.forward, Camera.main.transform.up).normalized;
-        tempAxis = new Vector3(0, 0, 0);
-        if (tempAxis == Vector3.Cross(transform.forward, Camera.main.transform.up).normalized)
+        if (Vector3.zero == Vector3.Cross(transform.forward, Camera.main.transform.up).normalized)
         {
             purpleAxis = transform.right;
         }

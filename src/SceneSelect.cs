@@ -54,9 +54,6 @@ public class SceneSelect : MonoBehaviour {
 
 	public void LoadAllSavedScenes(){
 
-		int last_index = SaveLoad.savedGames.Count;
-
-
 		SaveLoad.savedGames.Reverse ();
 		int i = 0;
 		foreach (Game gg in SaveLoad.savedGames) {
